@@ -47,6 +47,28 @@ namespace RentaLia
 		}
 
 		/// <summary>
+		/// Unadvises every sink in the list by its cookie, then releases the connection point and
+		/// clears both fields, as the last remove does. A plain method, not a destructor, so that
+		/// Dispose can call it.
+		/// </summary>
+#pragma warning disable 465
+		void Finalize()
+#pragma warning restore 465
+		{
+			lock(this)
+			{
+				if(m_ConnectionPoint != null)
+				{
+					foreach(IUCSAPIEvents_SinkHelper helper in m_aEventSinkHelpers)
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+		}
+
+		/// <summary>
 		/// Called only from CheckConnectionPoint, while m_ConnectionPoint is null. It asks the
 		/// container for the connection point of the event interface whose id is built below, and
 		/// starts an empty sink list.

@@ -5,6 +5,34 @@ namespace RentaLia
     using System.Runtime.InteropServices;
 
     /// <summary>
+    /// ServerAuthenticationClass's interface, called through IDispatch by DispId. Its id is in
+    /// none of these files: this Guid is new, made for this declaration.
+    /// </summary>
+    [ComImport, Guid("B17970D8-3907-4FEE-B7C7-6E7643DB5700"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface IServerAuthentication
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
+        void SetAuthType([In] int AndOperation, [In] int Finger, [In] int FPCard, [In] int Password, [In] int Card, [In] int CardID);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
+        void SendAuthInfoToTerminal([In] int TerminalID, [In] int UserID, [In] int IsAccessibility, [In] int ErrorCode);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
+        void SendAuthResultToTerminal([In] int TerminalID, [In] int UserID, [In] int IsAccessibility, [In] int IsVistor, [In] int IsAuthorized, [In, MarshalAs(UnmanagedType.BStr)] string AuthorizedTime, [In] int ErrorCode);
+        [DispId(12), MethodImpl(MethodImplOptions.InternalCall)]
+        void SetAuthTypeEx([In] int Face, [In] int MobileKey, [In] int Reserved1, [In] int Reserved2, [In] int Reserved3, [In] int Reserved4, [In] int Reserved5, [In] int Reserved6);
+        [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
+        void SendAntipassbackResultToTerminal([In] int TerminalID, [In] int UserID, [In] int bResult);
+    }
+
+    /// <summary>
+    /// The coclass interface, with the Guid of IServerAuthentication: new on it creates
+    /// ServerAuthenticationClass.
+    /// </summary>
+    [ComImport, Guid("B17970D8-3907-4FEE-B7C7-6E7643DB5700"), CoClass(typeof(ServerAuthenticationClass))]
+    public interface ServerAuthentication : IServerAuthentication
+    {
+    }
+
+    /// <summary>
     /// The runtime creates this class through COM using the Guid, and each extern method forwards
     /// to the COM object. The Guid must match the registered class exactly, or creating the object
     /// fails. ClassInterface value 0 means .NET generates no class interface, so callers reach
@@ -37,6 +65,54 @@ namespace RentaLia
         public virtual extern void SetAuthTypeEx([In] int Face, [In] int MobileKey, [In] int Reserved1, [In] int Reserved2, [In] int Reserved3, [In] int Reserved4, [In] int Reserved5, [In] int Reserved6);
         [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SendAntipassbackResultToTerminal([In] int TerminalID, [In] int UserID, [In] int bResult);
+    }
+
+    /// <summary>
+    /// ServerUserDataClass's interface, called through IDispatch by DispId. Its id is in
+    /// none of these files: this Guid is new, made for this declaration.
+    /// </summary>
+    [ComImport, Guid("5E663795-88A6-4CCE-AA4A-9151B335AB1B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface IServerUserData
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(10)]
+        void SetAuthType([In] int AndOperation, [In] int Finger, [In] int FPCard, [In] int Password, [In] int Card, [In] int CardID);
+        [DispId(11), MethodImpl(MethodImplOptions.InternalCall)]
+        void SetAccessDate([In] int AccessDateType, [In] int StartYear, [In] int StartMonth, [In] int StartDay, [In] int EndYear, [In] int EndMonth, [In] int EndDay);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(12)]
+        void SetPictureData([In] int PictureDataLength, [In, MarshalAs(UnmanagedType.BStr)] string PictureDataType, [In, MarshalAs(UnmanagedType.Struct)] object PictureData);
+        [DispId(13), MethodImpl(MethodImplOptions.InternalCall)]
+        void SetFPSampleData([In] int bInitialize, [In] int nSrcFPDataType, [In] int nFPDataSize, [In, MarshalAs(UnmanagedType.Struct)] object FPData1, [In, MarshalAs(UnmanagedType.Struct)] object FPData2);
+        [DispId(14), MethodImpl(MethodImplOptions.InternalCall)]
+        void SetCardData([In] int bInitialize, [In, MarshalAs(UnmanagedType.BStr)] string RFID);
+        [DispId(15), MethodImpl(MethodImplOptions.InternalCall)]
+        void AddUserToTerminal([In] int ClientID, [In] int TerminalID, [In] int IsOverwrite);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x19)]
+        void AddFingerData([In] int FingerID, [In] int FPDataType, [In, MarshalAs(UnmanagedType.Struct)] object FPData1, [In, MarshalAs(UnmanagedType.Struct)] object FPData2);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x18)]
+        void ResetDuressFinger();
+        [DispId(0x17), MethodImpl(MethodImplOptions.InternalCall)]
+        void SetDuressFinger([In] int FingerID, [In] int Value);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1b)]
+        void SetAuthTypeEx([In] int Face, [In] int MobileKey, [In] int Reserved1, [In] int Iris, [In] int Reserved3, [In] int Reserved4, [In] int Reserved5, [In] int Reserved6);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1c)]
+        void SetACUPartition([In] int Partition1, [In] int Partition2, [In] int Partition3, [In] int Partition4, [In] int Reserved1, [In] int Reserved2, [In] int Reserved3, [In] int Reserved4);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(30)]
+        void SetIrisData([In] int DataLength, [In, MarshalAs(UnmanagedType.Struct)] object Data);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1d)]
+        void SetWalkThroughData([In] int DataType, [In] int DataLength, [In, MarshalAs(UnmanagedType.Struct)] object Data);
+        [DispId(0x20), MethodImpl(MethodImplOptions.InternalCall)]
+        void SetAccessTime([In] int StartHour, [In] int StartMinute, [In] int EndHour, [In] int EndMinute);
+        [DispId(0x12), MethodImpl(MethodImplOptions.InternalCall)]
+        void InitUserData();
+    }
+
+    /// <summary>
+    /// The coclass interface, with the Guid of IServerUserData: new on it creates
+    /// ServerUserDataClass.
+    /// </summary>
+    [ComImport, Guid("5E663795-88A6-4CCE-AA4A-9151B335AB1B"), CoClass(typeof(ServerUserDataClass))]
+    public interface ServerUserData : IServerUserData
+    {
     }
 
     /// <summary>
@@ -92,6 +168,30 @@ namespace RentaLia
         /// </summary>
         [DispId(0x12), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void InitUserData();
+    }
+
+    /// <summary>
+    /// SmartCardLayoutClass's interface, called through IDispatch by DispId. Its id is in
+    /// none of these files: this Guid is new, made for this declaration.
+    /// </summary>
+    [ComImport, Guid("A4305B0E-EFDF-410E-BDFC-FD4F046D3938"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface ISmartCardLayout
+    {
+        [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
+        void ClearSectorLayout();
+        [DispId(6), MethodImpl(MethodImplOptions.InternalCall)]
+        void SetSectorLayout([In] int Sector, [In] int KeyType, [In, MarshalAs(UnmanagedType.BStr)] string KeyData, [In] int Block, [In] int StartPoint, [In] int DataLength, [In] byte Aid0, [In] byte Aid1);
+        [DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
+        void SetSmartCardLayoutToTerminal([In] int ClientID, [In] int TerminalID, [In] int CardType, [In] int ReadType, [In] int SerialFormat);
+    }
+
+    /// <summary>
+    /// The coclass interface, with the Guid of ISmartCardLayout: new on it creates
+    /// SmartCardLayoutClass.
+    /// </summary>
+    [ComImport, Guid("A4305B0E-EFDF-410E-BDFC-FD4F046D3938"), CoClass(typeof(SmartCardLayoutClass))]
+    public interface SmartCardLayout : ISmartCardLayout
+    {
     }
 
     /// <summary>

@@ -290,13 +290,20 @@ namespace RentaLia
     /// <summary>
     /// Handler delegates are hidden from COM and only serve managed event subscription. Each one
     /// must match its interface method's signature exactly.
+    /// TerminalIP is marshalled from a BSTR, so handlers should allow for a null string.
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void _DIUCSAPIEvents_EventTerminalConnectedEventHandler(int TerminalID, string TerminalIP);
+    public delegate void _DIUCSAPIEvents_EventTerminalConnectedEventHandler(int TerminalID, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string TerminalIP);
 
+    /// <summary>
+    /// Only the terminal identifier is given, since no client context accompanies a disconnect.
+    /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _DIUCSAPIEvents_EventTerminalDisconnectedEventHandler(int TerminalID);
 
+    /// <summary>
+    /// Only the terminal is passed; the log itself has to be fetched separately after this fires.
+    /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _DIUCSAPIEvents_EventRealTimeAccessLogEventHandler(int TerminalID);
 
@@ -327,18 +334,30 @@ namespace RentaLia
     /// <summary>
     /// The delegate keeps the parameter order AuthMode before AntipassbackLevel before TextRFID. A
     /// mismatch with DispId 12 would send values into the wrong arguments.
+    /// TextRFID is a BSTR, so handlers should allow for a null string.
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void _DIUCSAPIEvents_EventVerifyCardEventHandler(int TerminalID, int AuthMode, int AntipassbackLevel, string TextRFID);
+    public delegate void _DIUCSAPIEvents_EventVerifyCardEventHandler(int TerminalID, int AuthMode, int AntipassbackLevel, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string TextRFID);
 
+    /// <summary>
+    /// Password is marshalled from a BSTR and may be null.
+    /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void _DIUCSAPIEvents_EventVerifyPasswordEventHandler(int TerminalID, int UserID, int AuthMode, int AntipassbackLevel, string Password);
+    public delegate void _DIUCSAPIEvents_EventVerifyPasswordEventHandler(int TerminalID, int UserID, int AuthMode, int AntipassbackLevel, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Password);
 
+    /// <summary>
+    /// SecurityLevel sits between AuthMode and AntipassbackLevel; swapping integer arguments would
+    /// not be caught at compile time.
+    /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void _DIUCSAPIEvents_EventVerifyFinger1to1EventHandler(int TerminalID, int UserID, int AuthMode, int SecurityLevel, int AntipassbackLevel, object FingerData);
+    public delegate void _DIUCSAPIEvents_EventVerifyFinger1to1EventHandler(int TerminalID, int UserID, int AuthMode, int SecurityLevel, int AntipassbackLevel, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object FingerData);
 
+    /// <summary>
+    /// Six parameters must match the COM order exactly because several adjacent integers share one
+    /// type.
+    /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void _DIUCSAPIEvents_EventVerifyFinger1toNEventHandler(int TerminalID, int AuthMode, int InputIDLength, int SecurityLevel, int AntipassbackLevel, object FingerData);
+    public delegate void _DIUCSAPIEvents_EventVerifyFinger1toNEventHandler(int TerminalID, int AuthMode, int InputIDLength, int SecurityLevel, int AntipassbackLevel, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object FingerData);
 
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _DIUCSAPIEvents_EventFirmwareUpgradingEventHandler(int ClientID, int TerminalID, int CurrentIndex, int TotalNumber);
@@ -356,15 +375,24 @@ namespace RentaLia
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _DIUCSAPIEvents_EventOpenDoorEventHandler(int ClientID, int TerminalID);
 
+    /// <summary>
+    /// Status values are raw integers; their meanings are not defined in this delegate.
+    /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _DIUCSAPIEvents_EventTerminalStatusEventHandler(int ClientID, int TerminalID, int TerminalStatus, int DoorStatus, int CoverStatus);
 
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _DIUCSAPIEvents_EventControlPeripheralDeviceEventHandler(int Handle, int TerminalID, int PeripheralDeviceID, int ControlCommand);
 
+    /// <summary>
+    /// Kept hidden from COM; it serves only the managed side of the event bridge.
+    /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _DIUCSAPIEvents_EventSetTAFunctionEventHandler(int ClientID, int TerminalID);
 
+    /// <summary>
+    /// Both parameters are 32-bit integers marshalled by value from the COM event.
+    /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _DIUCSAPIEvents_EventSetTATimeEventHandler(int ClientID, int TerminalID);
 

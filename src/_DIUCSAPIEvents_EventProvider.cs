@@ -4877,6 +4877,41 @@ namespace RentaLia
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(host));
         }
 
+        /// <summary>
+        /// Unadvises every sink in the list by its cookie, releases the connection point and
+        /// clears both fields. It runs on the finalizer thread, or from Dispose, and lets no
+        /// exception escape.
+        /// </summary>
+        ~_DIUCSAPIEvents_EventProvider()
+        {
+            int count;
+            int i;
+            RentaLia._DIUCSAPIEvents_SinkHelper sinkHelper;
+            try
+            {
+                System.Threading.Monitor.Enter(this);
+                if ((m_ConnectionPoint != null))
+                {
+                    count = m_aEventSinkHelpers.Count;
+                    for (i = 0; (i < count); i = (i + 1))
+                    {
+                        sinkHelper = ((RentaLia._DIUCSAPIEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
 		public void Dispose()
 		{
 
