@@ -35,14 +35,13 @@ namespace RentaLia
 		}
 
 		/// <summary>
-		/// Calls Finalize directly, then takes the object off the finalization queue so the runtime
-		/// does not run Finalize a second time.
+		/// Calls Finalize directly. Finalize is a plain method here, not a destructor, so the
+		/// runtime never runs it on its own, and SuppressFinalize has nothing to take off the queue.
 		/// </summary>
 		public void Dispose()
 		{
 			Finalize();
-			// Must come after Finalize. If Finalize throws, finalization is not suppressed and
-			// stays available as a second attempt.
+			// Reached only when Finalize returns; an exception from Finalize leaves Dispose first.
 			GC.SuppressFinalize(this);
 		}
 
