@@ -2,6 +2,8 @@
 
 namespace RentaLia
 {
+    using System.Runtime.InteropServices;
+
     /// <summary>
     /// Both the GUID and the interface type must match the event interface the COM source
     /// advertises. If either changes, Advise cannot hook this sink and no events are delivered.
@@ -492,6 +494,104 @@ namespace RentaLia
     public delegate void IUCSAPIEvents_EventPrivateMessageEventHandler(int ClientID, int TerminalID);
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IUCSAPIEvents_EventPublicMessageEventHandler(int ClientID, int TerminalID);
+
+    /// <summary>
+    /// The event delegates are ComVisible(false), so they are not exported to COM. They only carry
+    /// callbacks from the COM event source to .NET handlers. Their parameter lists must match the
+    /// COM event signatures exactly, or the callbacks are not delivered correctly.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void IUCSAPIEvents_EventRealTimeAccessLogEventHandler(int TerminalID);
+
+    [ComVisible(false)]
+    public delegate void IUCSAPIEvents_EventRebootTerminalEventHandler(int ClientID, int TerminalID);
+
+    [ComVisible(false)]
+    public delegate void IUCSAPIEvents_EventRegistFaceEventHandler(int ClientID, int TerminalID, int CurrentIndex, int TotalNumber, [MarshalAs(UnmanagedType.Struct)] object FaceInfo);
+
+    [ComVisible(false)]
+    public delegate void IUCSAPIEvents_EventRegistIrisEventHandler(int ClientID, int TerminalID, int CurrentIndex, int TotalNumber, [MarshalAs(UnmanagedType.Struct)] object RegData);
+
+    [ComVisible(false)]
+    public delegate void IUCSAPIEvents_EventRegistPhotoEventHandler(int ClientID, int TerminalID, int CurrentIndex, int TotalNumber, [MarshalAs(UnmanagedType.Struct)] object Photo);
+
+    [ComVisible(false)]
+    public delegate void IUCSAPIEvents_EventSetAccessControlDataEventHandler(int ClientID, int TerminalID, int DataType);
+
+    [ComVisible(false)]
+    public delegate void IUCSAPIEvents_EventSetEmergencyEventHandler(int ClientID, int TerminalID);
+
+    [ComVisible(false)]
+    public delegate void IUCSAPIEvents_EventSetLockScheduleToACUEventHandler(int ClientID, int TerminalID);
+
+    [ComVisible(false)]
+    public delegate void IUCSAPIEvents_EventSetOptionToACUEventHandler(int ClientID, int TerminalID);
+
+    [ComVisible(false)]
+    public delegate void IUCSAPIEvents_EventSetPGMOutputToACUEventHandler(int ClientID, int TerminalID, int OutputNo, int Time, int OnOff);
+
+    [ComVisible(false)]
+    public delegate void IUCSAPIEvents_EventSetSirenToTerminalEventHandler(int ClientID, int TerminalID);
+
+    [ComVisible(false)]
+    public delegate void IUCSAPIEvents_EventSetSmartCardLayoutEventHandler(int ClientID, int TerminalID);
+
+    [ComVisible(false)]
+    public delegate void IUCSAPIEvents_EventSetTAFunctionEventHandler(int ClientID, int TerminalID);
+
+    [ComVisible(false)]
+    public delegate void IUCSAPIEvents_EventSetTATimeEventHandler(int ClientID, int TerminalID);
+
+    [ComVisible(false)]
+    public delegate void IUCSAPIEvents_EventSetTerminalOptionEventHandler(int ClientID, int TerminalID);
+
+    [ComVisible(false)]
+    public delegate void IUCSAPIEvents_EventSetVoipInfoToTerminalEventHandler(int ClientID, int TerminalID);
+
+    [ComVisible(false)]
+    public delegate void IUCSAPIEvents_EventSetWiegandFormatEventHandler(int ClientID, int TerminalID);
+
+    [ComVisible(false)]
+    public delegate void IUCSAPIEvents_EventTerminalConnectedEventHandler(int TerminalID, [MarshalAs(UnmanagedType.BStr)] string TerminalIP);
+
+    [ComVisible(false)]
+    public delegate void IUCSAPIEvents_EventTerminalControlEventHandler(int ClientID, int TerminalID, int LockStatus, int lockType);
+
+    [ComVisible(false)]
+    public delegate void IUCSAPIEvents_EventTerminalDisconnectedEventHandler(int TerminalID);
+
+    [ComVisible(false)]
+    public delegate void IUCSAPIEvents_EventTerminalStatusEventHandler(int ClientID, int TerminalID, int TerminalStatus, int DoorStatus, int CoverStatus);
+
+    [ComVisible(false)]
+    public delegate void IUCSAPIEvents_EventTerminalStatusExEventHandler(int ClientID, int TerminalID, int TerminalStatus, int DoorStatus, int CoverStatus, int LockStatus, int OpenStatus, int Reserved1, int Reserved2, int Reserved3);
+
+    [ComVisible(false)]
+    public delegate void IUCSAPIEvents_EventUserFileUpgradedEventHandler(int ClientID, int TerminalID);
+
+    [ComVisible(false)]
+    public delegate void IUCSAPIEvents_EventUserFileUpgradingEventHandler(int ClientID, int TerminalID, int CurrentIndex, int TotalNumber);
+
+    [ComVisible(false)]
+    public delegate void IUCSAPIEvents_EventVerifyCardEventHandler(int TerminalID, int AuthMode, int AntipassbackLevel, [MarshalAs(UnmanagedType.BStr)] string TextRFID);
+
+    [ComVisible(false)]
+    public delegate void IUCSAPIEvents_EventVerifyFace1to1EventHandler(int TerminalID, int UserID, int AuthMode, int AntipassbackLevel, [MarshalAs(UnmanagedType.Struct)] object FaceData);
+
+    [ComVisible(false)]
+    public delegate void IUCSAPIEvents_EventVerifyFace1toNEventHandler(int TerminalID, int AuthMode, int InputIDLength, int AntipassbackLevel, [MarshalAs(UnmanagedType.Struct)] object FaceData);
+
+    [ComVisible(false)]
+    public delegate void IUCSAPIEvents_EventVerifyFinger1to1EventHandler(int TerminalID, int UserID, int AuthMode, int SecurityLevel, int AntipassbackLevel, [MarshalAs(UnmanagedType.Struct)] object FingerData);
+
+    [ComVisible(false)]
+    public delegate void IUCSAPIEvents_EventVerifyFinger1toNEventHandler(int TerminalID, int AuthMode, int InputIDLength, int SecurityLevel, int AntipassbackLevel, [MarshalAs(UnmanagedType.Struct)] object FingerData);
+
+    [ComVisible(false)]
+    public delegate void IUCSAPIEvents_EventVerifyPasswordEventHandler(int TerminalID, int UserID, int AuthMode, int AntipassbackLevel, [MarshalAs(UnmanagedType.BStr)] string Password);
+
+    [ComVisible(false)]
+    public delegate void IUCSAPIEvents_EventWalkThroughDataEventHandler(int ClientID, int TerminalID, int UserID, int DataType, int DataLength, [MarshalAs(UnmanagedType.Struct)] object Data);
 }
 
 #pragma warning restore 1591
