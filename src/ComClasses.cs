@@ -35,10 +35,10 @@ namespace RentaLia
     /// <summary>
     /// The runtime creates this class through COM using the Guid, and each extern method forwards
     /// to the COM object. The Guid must match the registered class exactly, or creating the object
-    /// fails. ClassInterface value 0 means .NET generates no class interface, so callers reach
+    /// fails. ClassInterfaceType.None means .NET generates no class interface, so callers reach
     /// these members only through the interfaces listed.
     /// </summary>
-    [ComImport, Guid("8EB32A62-D62D-4484-9F25-BE80EF545145"), TypeLibType((short) 2), ClassInterface((short) 0)]
+    [ComImport, Guid("8EB32A62-D62D-4484-9F25-BE80EF545145"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class ServerAuthenticationClass : IServerAuthentication, ServerAuthentication
     {
         /// <summary>
@@ -119,7 +119,7 @@ namespace RentaLia
     /// Holds the user record that SetAuthType, SetAccessDate, SetPictureData and the other setters
     /// build up. AddUserToTerminal (DispId 15) is the call that sends it.
     /// </summary>
-    [ComImport, ClassInterface((short) 0), Guid("46035E27-2E23-48BF-9D5A-CB48308479F4"), TypeLibType((short) 2)]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("46035E27-2E23-48BF-9D5A-CB48308479F4"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class ServerUserDataClass : IServerUserData, ServerUserData
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(10)]
@@ -198,7 +198,7 @@ namespace RentaLia
     /// Sector layouts are set up with SetSectorLayout and pushed to a terminal with
     /// SetSmartCardLayoutToTerminal. DispIds 5 to 7 must match the registered type library.
     /// </summary>
-    [ComImport, Guid("A3D71066-51E2-40FA-BD5E-E32BCFDE00B9"), TypeLibType((short) 2), ClassInterface((short) 0)]
+    [ComImport, Guid("A3D71066-51E2-40FA-BD5E-E32BCFDE00B9"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class SmartCardLayoutClass : ISmartCardLayout, SmartCardLayout
     {
         [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]

@@ -74,16 +74,16 @@ namespace RentaLia
 		/// </summary>
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
 			// Guid(byte[]) needs exactly 16 bytes and reads them in its own layout. This array has
 			// to match the event interface's id byte for byte, in this order.
-			Guid tmp_guid = 
+			Guid eventInterfaceId = 
 				new Guid(new byte[] {0x72, 0x5e, 0x75, 0x37, 0xef, 0xbd, 0x89, 0x47, 0x8a,0xbf, 0x09, 0xe0, 0xa8, 0xf8, 0xae, 0x57});
 			// FindConnectionPoint reports failure as an HRESULT, which interop raises as an
 			// exception. Both fields then keep their old values and the add that triggered Init
 			// stops before Advise.
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out tmp);
-			m_ConnectionPoint = tmp;
+			m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceId, out connectionPoint);
+			m_ConnectionPoint = connectionPoint;
 			// A new list is made on every Init, so after a full release the next add starts from
 			// an empty list.
 			m_aEventSinkHelpers = new ArrayList();

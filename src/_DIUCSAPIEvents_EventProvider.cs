@@ -13,29 +13,29 @@ namespace RentaLia
 
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            System.Guid m_uuid;
-            byte[] m_node;
-            m_node = new byte[16];
-            m_node[0] = ((System.Byte)(24));
-            m_node[1] = ((System.Byte)(7));
-            m_node[2] = ((System.Byte)(168));
-            m_node[3] = ((System.Byte)(118));
-            m_node[4] = ((System.Byte)(203));
-            m_node[5] = ((System.Byte)(160));
-            m_node[6] = ((System.Byte)(48));
-            m_node[7] = ((System.Byte)(77));
-            m_node[8] = ((System.Byte)(151));
-            m_node[9] = ((System.Byte)(149));
-            m_node[10] = ((System.Byte)(146));
-            m_node[11] = ((System.Byte)(160));
-            m_node[12] = ((System.Byte)(113));
-            m_node[13] = ((System.Byte)(46));
-            m_node[14] = ((System.Byte)(6));
-            m_node[15] = ((System.Byte)(41));
-            m_uuid = new System.Guid(m_node);
-            m_ConnectionPointContainer.FindConnectionPoint(ref m_uuid, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
+            System.Guid eventInterfaceId;
+            byte[] idBytes;
+            idBytes = new byte[16];
+            idBytes[0] = 24;
+            idBytes[1] = 7;
+            idBytes[2] = 168;
+            idBytes[3] = 118;
+            idBytes[4] = 203;
+            idBytes[5] = 160;
+            idBytes[6] = 48;
+            idBytes[7] = 77;
+            idBytes[8] = 151;
+            idBytes[9] = 149;
+            idBytes[10] = 146;
+            idBytes[11] = 160;
+            idBytes[12] = 113;
+            idBytes[13] = 46;
+            idBytes[14] = 6;
+            idBytes[15] = 41;
+            eventInterfaceId = new System.Guid(idBytes);
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceId, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
