@@ -164,13 +164,13 @@ namespace RentaLia
         /// them is harmless, but reordering them here or in the delegate type would hand values to
         /// the wrong handler arguments.
         /// </summary>
-        public void EventTerminalConnected(int a, string b)
+        public void EventTerminalConnected(int TerminalID, string TerminalIP)
         {
             if (this.m_EventTerminalConnectedDelegate != null)
             {
                 // An exception thrown by the handler is not caught here. It leaves this method and
                 // reaches whoever invoked the event.
-                this.m_EventTerminalConnectedDelegate(a, b);
+                this.m_EventTerminalConnectedDelegate(TerminalID, TerminalIP);
                 // This return ends the method early, and nothing follows the if block, so removing
                 // it would not change behaviour. The same holds in every forwarding method below.
                 return;
@@ -181,92 +181,92 @@ namespace RentaLia
         /// A single int is forwarded. A null handler means the disconnect notification is not seen
         /// by the host at all.
         /// </summary>
-        public void EventTerminalDisconnected(int a)
+        public void EventTerminalDisconnected(int TerminalID)
         {
             if (this.m_EventTerminalDisconnectedDelegate != null)
             {
-                this.m_EventTerminalDisconnectedDelegate(a);
+                this.m_EventTerminalDisconnectedDelegate(TerminalID);
                 return;
             }
         }
 
-        public void EventRealTimeAccessLog(int a)
+        public void EventRealTimeAccessLog(int TerminalID)
         {
             if (this.m_EventRealTimeAccessLogDelegate != null)
             {
-                this.m_EventRealTimeAccessLogDelegate(a);
+                this.m_EventRealTimeAccessLogDelegate(TerminalID);
                 return;
             }
         }
 
-        public void EventGetAccessLog(int a, int b)
+        public void EventGetAccessLog(int ClientID, int TerminalID)
         {
             if (this.m_EventGetAccessLogDelegate != null)
             {
-                this.m_EventGetAccessLogDelegate(a, b);
+                this.m_EventGetAccessLogDelegate(ClientID, TerminalID);
                 return;
             }
         }
 
-        public void EventGetAccessLogCount(int a, int b, int c)
+        public void EventGetAccessLogCount(int ClientID, int TerminalID, int LogCount)
         {
             if (this.m_EventGetAccessLogCountDelegate != null)
             {
-                this.m_EventGetAccessLogCountDelegate(a, b, c);
+                this.m_EventGetAccessLogCountDelegate(ClientID, TerminalID, LogCount);
                 return;
             }
         }
 
-        public void EventAddUser(int a, int b, int c)
+        public void EventAddUser(int ClientID, int TerminalID, int UserID)
         {
             if (this.m_EventAddUserDelegate != null)
             {
-                this.m_EventAddUserDelegate(a, b, c);
+                this.m_EventAddUserDelegate(ClientID, TerminalID, UserID);
                 return;
             }
         }
 
-        public void EventDeleteUser(int a, int b, int c)
+        public void EventDeleteUser(int ClientID, int TerminalID, int UserID)
         {
             if (this.m_EventDeleteUserDelegate != null)
             {
-                this.m_EventDeleteUserDelegate(a, b, c);
+                this.m_EventDeleteUserDelegate(ClientID, TerminalID, UserID);
                 return;
             }
         }
 
-        public void EventGetUserCount(int a, int b, int c, int d)
+        public void EventGetUserCount(int ClientID, int TerminalID, int AdminCount, int UserCount)
         {
             if (this.m_EventGetUserCountDelegate != null)
             {
-                this.m_EventGetUserCountDelegate(a, b, c, d);
+                this.m_EventGetUserCountDelegate(ClientID, TerminalID, AdminCount, UserCount);
                 return;
             }
         }
 
-        public void EventGetUserInfoList(int a, int b)
+        public void EventGetUserInfoList(int ClientID, int TerminalID)
         {
             if (this.m_EventGetUserInfoListDelegate != null)
             {
-                this.m_EventGetUserInfoListDelegate(a, b);
+                this.m_EventGetUserInfoListDelegate(ClientID, TerminalID);
                 return;
             }
         }
 
-        public void EventGetUserData(int a, int b)
+        public void EventGetUserData(int ClientID, int TerminalID)
         {
             if (this.m_EventGetUserDataDelegate != null)
             {
-                this.m_EventGetUserDataDelegate(a, b);
+                this.m_EventGetUserDataDelegate(ClientID, TerminalID);
                 return;
             }
         }
 
-        public void EventAuthTypeWithUserID(int a, int b)
+        public void EventAuthTypeWithUserID(int TerminalID, int UserID)
         {
             if (this.m_EventAuthTypeWithUserIDDelegate != null)
             {
-                this.m_EventAuthTypeWithUserIDDelegate(a, b);
+                this.m_EventAuthTypeWithUserIDDelegate(TerminalID, UserID);
                 return;
             }
         }
@@ -275,11 +275,11 @@ namespace RentaLia
         /// The string argument is passed through as received. A null or empty string is forwarded
         /// unchanged, with no check.
         /// </summary>
-        public void EventVerifyCard(int a, int b, int c, string d)
+        public void EventVerifyCard(int TerminalID, int AuthMode, int AntipassbackLevel, string TextRFID)
         {
             if (this.m_EventVerifyCardDelegate != null)
             {
-                this.m_EventVerifyCardDelegate(a, b, c, d);
+                this.m_EventVerifyCardDelegate(TerminalID, AuthMode, AntipassbackLevel, TextRFID);
                 return;
             }
         }
@@ -287,11 +287,11 @@ namespace RentaLia
         /// <summary>
         /// Four ints and a string are forwarded unchanged, in the order received.
         /// </summary>
-        public void EventVerifyPassword(int a, int b, int c, int d, string e)
+        public void EventVerifyPassword(int TerminalID, int UserID, int AuthMode, int AntipassbackLevel, string Password)
         {
             if (this.m_EventVerifyPasswordDelegate != null)
             {
-                this.m_EventVerifyPasswordDelegate(a, b, c, d, e);
+                this.m_EventVerifyPasswordDelegate(TerminalID, UserID, AuthMode, AntipassbackLevel, Password);
                 return;
             }
         }
@@ -300,11 +300,11 @@ namespace RentaLia
         /// The object argument is forwarded as the same reference. It is not copied or converted,
         /// so the handler must cast it to whatever runtime type it actually holds.
         /// </summary>
-        public void EventVerifyFinger1to1(int a, int b, int c, int d, int e, object f)
+        public void EventVerifyFinger1to1(int TerminalID, int UserID, int AuthMode, int SecurityLevel, int AntipassbackLevel, object FingerData)
         {
             if (this.m_EventVerifyFinger1to1Delegate != null)
             {
-                this.m_EventVerifyFinger1to1Delegate(a, b, c, d, e, f);
+                this.m_EventVerifyFinger1to1Delegate(TerminalID, UserID, AuthMode, SecurityLevel, AntipassbackLevel, FingerData);
                 return;
             }
         }
@@ -313,11 +313,11 @@ namespace RentaLia
         /// This forwards the same argument shape as EventVerifyFinger1to1, but through a separate
         /// field. Assigning only one of the two leaves the other notification unhandled.
         /// </summary>
-        public void EventVerifyFinger1toN(int a, int b, int c, int d, int e, object f)
+        public void EventVerifyFinger1toN(int TerminalID, int AuthMode, int InputIDLength, int SecurityLevel, int AntipassbackLevel, object FingerData)
         {
             if (this.m_EventVerifyFinger1toNDelegate != null)
             {
-                this.m_EventVerifyFinger1toNDelegate(a, b, c, d, e, f);
+                this.m_EventVerifyFinger1toNDelegate(TerminalID, AuthMode, InputIDLength, SecurityLevel, AntipassbackLevel, FingerData);
                 return;
             }
         }
@@ -326,20 +326,20 @@ namespace RentaLia
         /// The four ints reach the handler in the order received. No range or progress check is
         /// applied here.
         /// </summary>
-        public void EventFirmwareUpgrading(int a, int b, int c, int d)
+        public void EventFirmwareUpgrading(int ClientID, int TerminalID, int CurrentIndex, int TotalNumber)
         {
             if (this.m_EventFirmwareUpgradingDelegate != null)
             {
-                this.m_EventFirmwareUpgradingDelegate(a, b, c, d);
+                this.m_EventFirmwareUpgradingDelegate(ClientID, TerminalID, CurrentIndex, TotalNumber);
                 return;
             }
         }
 
-        public void EventFirmwareUpgraded(int a, int b)
+        public void EventFirmwareUpgraded(int ClientID, int TerminalID)
         {
             if (this.m_EventFirmwareUpgradedDelegate != null)
             {
-                this.m_EventFirmwareUpgradedDelegate(a, b);
+                this.m_EventFirmwareUpgradedDelegate(ClientID, TerminalID);
                 return;
             }
         }
@@ -347,20 +347,20 @@ namespace RentaLia
         /// <summary>
         /// The string argument is forwarded unchanged and may be null or empty.
         /// </summary>
-        public void EventFirmwareVersion(int a, int b, string c)
+        public void EventFirmwareVersion(int ClientID, int TerminalID, string Version)
         {
             if (this.m_EventFirmwareVersionDelegate != null)
             {
-                this.m_EventFirmwareVersionDelegate(a, b, c);
+                this.m_EventFirmwareVersionDelegate(ClientID, TerminalID, Version);
                 return;
             }
         }
 
-        public void EventOpenDoor(int a, int b)
+        public void EventOpenDoor(int ClientID, int TerminalID)
         {
             if (this.m_EventOpenDoorDelegate != null)
             {
-                this.m_EventOpenDoorDelegate(a, b);
+                this.m_EventOpenDoorDelegate(ClientID, TerminalID);
                 return;
             }
         }
@@ -369,47 +369,47 @@ namespace RentaLia
         /// Five ints are forwarded. EventTerminalStatusEx below uses a different delegate, so a
         /// handler on one field does not receive the other notification.
         /// </summary>
-        public void EventTerminalStatus(int a, int b, int c, int d, int e)
+        public void EventTerminalStatus(int ClientID, int TerminalID, int TerminalStatus, int DoorStatus, int CoverStatus)
         {
             if (this.m_EventTerminalStatusDelegate != null)
             {
-                this.m_EventTerminalStatusDelegate(a, b, c, d, e);
+                this.m_EventTerminalStatusDelegate(ClientID, TerminalID, TerminalStatus, DoorStatus, CoverStatus);
                 return;
             }
         }
 
-        public void EventControlPeripheralDevice(int a, int b, int c, int d)
+        public void EventControlPeripheralDevice(int Handle, int TerminalID, int PeripheralDeviceID, int ControlCommand)
         {
             if (this.m_EventControlPeripheralDeviceDelegate != null)
             {
-                this.m_EventControlPeripheralDeviceDelegate(a, b, c, d);
+                this.m_EventControlPeripheralDeviceDelegate(Handle, TerminalID, PeripheralDeviceID, ControlCommand);
                 return;
             }
         }
 
-        public void EventSetTAFunction(int a, int b)
+        public void EventSetTAFunction(int ClientID, int TerminalID)
         {
             if (this.m_EventSetTAFunctionDelegate != null)
             {
-                this.m_EventSetTAFunctionDelegate(a, b);
+                this.m_EventSetTAFunctionDelegate(ClientID, TerminalID);
                 return;
             }
         }
 
-        public void EventSetTATime(int a, int b)
+        public void EventSetTATime(int ClientID, int TerminalID)
         {
             if (this.m_EventSetTATimeDelegate != null)
             {
-                this.m_EventSetTATimeDelegate(a, b);
+                this.m_EventSetTATimeDelegate(ClientID, TerminalID);
                 return;
             }
         }
 
-        public void EventGetTAFunction(int a, int b, int c)
+        public void EventGetTAFunction(int ClientID, int TerminalID, int TAMode)
         {
             if (this.m_EventGetTAFunctionDelegate != null)
             {
-                this.m_EventGetTAFunctionDelegate(a, b, c);
+                this.m_EventGetTAFunctionDelegate(ClientID, TerminalID, TAMode);
                 return;
             }
         }
@@ -417,128 +417,128 @@ namespace RentaLia
         /// <summary>
         /// This forwards an int and a string. The string is not validated or trimmed.
         /// </summary>
-        public void EventAuthTypeWithUniqueID(int a, string b)
+        public void EventAuthTypeWithUniqueID(int TerminalID, string UniqueID)
         {
             if (this.m_EventAuthTypeWithUniqueIDDelegate != null)
             {
-                this.m_EventAuthTypeWithUniqueIDDelegate(a, b);
+                this.m_EventAuthTypeWithUniqueIDDelegate(TerminalID, UniqueID);
                 return;
             }
         }
 
-        public void EventDeleteAllUser(int a, int b)
+        public void EventDeleteAllUser(int ClientID, int TerminalID)
         {
             if (this.m_EventDeleteAllUserDelegate != null)
             {
-                this.m_EventDeleteAllUserDelegate(a, b);
+                this.m_EventDeleteAllUserDelegate(ClientID, TerminalID);
                 return;
             }
         }
 
-        public void EventPictureLog(int a)
+        public void EventPictureLog(int TerminalID)
         {
             if (this.m_EventPictureLogDelegate != null)
             {
-                this.m_EventPictureLogDelegate(a);
+                this.m_EventPictureLogDelegate(TerminalID);
                 return;
             }
         }
 
-        public void EventAntipassback(int a, int b)
+        public void EventAntipassback(int TerminalID, int UserID)
         {
             if (this.m_EventAntipassbackDelegate != null)
             {
-                this.m_EventAntipassbackDelegate(a, b);
+                this.m_EventAntipassbackDelegate(TerminalID, UserID);
                 return;
             }
         }
 
-        public void EventSetAccessControlData(int a, int b, int c)
+        public void EventSetAccessControlData(int ClientID, int TerminalID, int DataType)
         {
             if (this.m_EventSetAccessControlDataDelegate != null)
             {
-                this.m_EventSetAccessControlDataDelegate(a, b, c);
+                this.m_EventSetAccessControlDataDelegate(ClientID, TerminalID, DataType);
                 return;
             }
         }
 
-        public void EventFingerImageData(int a)
+        public void EventFingerImageData(int TerminalID)
         {
             if (this.m_EventFingerImageDataDelegate != null)
             {
-                this.m_EventFingerImageDataDelegate(a);
+                this.m_EventFingerImageDataDelegate(TerminalID);
                 return;
             }
         }
 
-        public void EventUserFileUpgrading(int a, int b, int c, int d)
+        public void EventUserFileUpgrading(int ClientID, int TerminalID, int CurrentIndex, int TotalNumber)
         {
             if (this.m_EventUserFileUpgradingDelegate != null)
             {
-                this.m_EventUserFileUpgradingDelegate(a, b, c, d);
+                this.m_EventUserFileUpgradingDelegate(ClientID, TerminalID, CurrentIndex, TotalNumber);
                 return;
             }
         }
 
-        public void EventUserFileUpgraded(int a, int b)
+        public void EventUserFileUpgraded(int ClientID, int TerminalID)
         {
             if (this.m_EventUserFileUpgradedDelegate != null)
             {
-                this.m_EventUserFileUpgradedDelegate(a, b);
+                this.m_EventUserFileUpgradedDelegate(ClientID, TerminalID);
                 return;
             }
         }
 
-        public void EventPrivateMessage(int a, int b)
+        public void EventPrivateMessage(int ClientID, int TerminalID)
         {
             if (this.m_EventPrivateMessageDelegate != null)
             {
-                this.m_EventPrivateMessageDelegate(a, b);
+                this.m_EventPrivateMessageDelegate(ClientID, TerminalID);
                 return;
             }
         }
 
-        public void EventPublicMessage(int a, int b)
+        public void EventPublicMessage(int ClientID, int TerminalID)
         {
             if (this.m_EventPublicMessageDelegate != null)
             {
-                this.m_EventPublicMessageDelegate(a, b);
+                this.m_EventPublicMessageDelegate(ClientID, TerminalID);
                 return;
             }
         }
 
-        public void EventSetSmartCardLayout(int a, int b)
+        public void EventSetSmartCardLayout(int ClientID, int TerminalID)
         {
             if (this.m_EventSetSmartCardLayoutDelegate != null)
             {
-                this.m_EventSetSmartCardLayoutDelegate(a, b);
+                this.m_EventSetSmartCardLayoutDelegate(ClientID, TerminalID);
                 return;
             }
         }
 
-        public void EventSetWiegandFormat(int a, int b)
+        public void EventSetWiegandFormat(int ClientID, int TerminalID)
         {
             if (this.m_EventSetWiegandFormatDelegate != null)
             {
-                this.m_EventSetWiegandFormatDelegate(a, b);
+                this.m_EventSetWiegandFormatDelegate(ClientID, TerminalID);
                 return;
             }
         }
 
-        public void EventGetTerminalOption(int a, int b)
+        public void EventGetTerminalOption(int ClientID, int TerminalID)
         {
             if (this.m_EventGetTerminalOptionDelegate != null)
             {
-                this.m_EventGetTerminalOptionDelegate(a, b);
+                this.m_EventGetTerminalOptionDelegate(ClientID, TerminalID);
                 return;
             }
         }
 
-        public void EventSetTerminalOption(int a, int b)
+        public void EventSetTerminalOption(int ClientID, int TerminalID)
         {
             if (this.m_EventSetTerminalOptionDelegate != null)
             {
-                this.m_EventSetTerminalOptionDelegate(a, b);
+                this.m_EventSetTerminalOptionDelegate(ClientID, TerminalID);
                 return;
             }
         }
@@ -547,38 +547,38 @@ namespace RentaLia
         /// All ten ints are forwarded in order. A handler whose delegate type lists them in a
         /// different order would receive misplaced values without any error.
         /// </summary>
-        public void EventTerminalStatusEx(int a, int b, int c, int d, int e, int f, int g, int h, int i, int j)
+        public void EventTerminalStatusEx(int ClientID, int TerminalID, int TerminalStatus, int DoorStatus, int CoverStatus, int LockStatus, int OpenStatus, int Reserved1, int Reserved2, int Reserved3)
         {
             if (this.m_EventTerminalStatusExDelegate != null)
             {
-                this.m_EventTerminalStatusExDelegate(a, b, c, d, e, f, g, h, i, j);
+                this.m_EventTerminalStatusExDelegate(ClientID, TerminalID, TerminalStatus, DoorStatus, CoverStatus, LockStatus, OpenStatus, Reserved1, Reserved2, Reserved3);
                 return;
             }
         }
 
-        public void EventEmergency(int a, int b, int c, int d, int e)
+        public void EventEmergency(int TerminalID, int SignalType, int SignalValue, int Reserved1, int Reserved2)
         {
             if (this.m_EventEmergencyDelegate != null)
             {
-                this.m_EventEmergencyDelegate(a, b, c, d, e);
+                this.m_EventEmergencyDelegate(TerminalID, SignalType, SignalValue, Reserved1, Reserved2);
                 return;
             }
         }
 
-        public void EventSetEmergency(int a, int b)
+        public void EventSetEmergency(int ClientID, int TerminalID)
         {
             if (this.m_EventSetEmergencyDelegate != null)
             {
-                this.m_EventSetEmergencyDelegate(a, b);
+                this.m_EventSetEmergencyDelegate(ClientID, TerminalID);
                 return;
             }
         }
 
-        public void EventTerminalControl(int a, int b, int c, int d)
+        public void EventTerminalControl(int ClientID, int TerminalID, int LockStatus, int lockType)
         {
             if (this.m_EventTerminalControlDelegate != null)
             {
-                this.m_EventTerminalControlDelegate(a, b, c, d);
+                this.m_EventTerminalControlDelegate(ClientID, TerminalID, LockStatus, lockType);
                 return;
             }
         }
@@ -586,11 +586,11 @@ namespace RentaLia
         /// <summary>
         /// The object argument is forwarded by reference as received, with no copy.
         /// </summary>
-        public void EventRegistFace(int a, int b, int c, int d, object e)
+        public void EventRegistFace(int ClientID, int TerminalID, int CurrentIndex, int TotalNumber, object FaceInfo)
         {
             if (this.m_EventRegistFaceDelegate != null)
             {
-                this.m_EventRegistFaceDelegate(a, b, c, d, e);
+                this.m_EventRegistFaceDelegate(ClientID, TerminalID, CurrentIndex, TotalNumber, FaceInfo);
                 return;
             }
         }
@@ -599,11 +599,11 @@ namespace RentaLia
         /// Both the object argument and the string are forwarded untouched, including when either
         /// is null.
         /// </summary>
-        public void EventACUStatus(int a, int b, int c, object d, string e)
+        public void EventACUStatus(int ClientID, int TerminalID, int lenStatus, object binStatus, string strStatus)
         {
             if (this.m_EventACUStatusDelegate != null)
             {
-                this.m_EventACUStatusDelegate(a, b, c, d, e);
+                this.m_EventACUStatusDelegate(ClientID, TerminalID, lenStatus, binStatus, strStatus);
                 return;
             }
         }
@@ -611,47 +611,47 @@ namespace RentaLia
         /// <summary>
         /// This uses the same argument shape as EventACUStatus, but through its own field.
         /// </summary>
-        public void EventGetOptionFromACU(int a, int b, int c, object d, string e)
+        public void EventGetOptionFromACU(int ClientID, int TerminalID, int lenOption, object binOption, string strOption)
         {
             if (this.m_EventGetOptionFromACUDelegate != null)
             {
-                this.m_EventGetOptionFromACUDelegate(a, b, c, d, e);
+                this.m_EventGetOptionFromACUDelegate(ClientID, TerminalID, lenOption, binOption, strOption);
                 return;
             }
         }
 
-        public void EventSetOptionToACU(int a, int b)
+        public void EventSetOptionToACU(int ClientID, int TerminalID)
         {
             if (this.m_EventSetOptionToACUDelegate != null)
             {
-                this.m_EventSetOptionToACUDelegate(a, b);
+                this.m_EventSetOptionToACUDelegate(ClientID, TerminalID);
                 return;
             }
         }
 
-        public void EventGetLockScheduleFromACU(int a, int b, int c)
+        public void EventGetLockScheduleFromACU(int ClientID, int TerminalID, int LockIndex)
         {
             if (this.m_EventGetLockScheduleFromACUDelegate != null)
             {
-                this.m_EventGetLockScheduleFromACUDelegate(a, b, c);
+                this.m_EventGetLockScheduleFromACUDelegate(ClientID, TerminalID, LockIndex);
                 return;
             }
         }
 
-        public void EventSetLockScheduleToACU(int a, int b)
+        public void EventSetLockScheduleToACU(int ClientID, int TerminalID)
         {
             if (this.m_EventSetLockScheduleToACUDelegate != null)
             {
-                this.m_EventSetLockScheduleToACUDelegate(a, b);
+                this.m_EventSetLockScheduleToACUDelegate(ClientID, TerminalID);
                 return;
             }
         }
 
-        public void EventAlarmFromACU(int a, int b, int c, int d, int e, int f)
+        public void EventAlarmFromACU(int TerminalID, int Account, int Qualifier, int Event, int Partition, int TargetID)
         {
             if (this.m_EventAlarmFromACUDelegate != null)
             {
-                this.m_EventAlarmFromACUDelegate(a, b, c, d, e, f);
+                this.m_EventAlarmFromACUDelegate(TerminalID, Account, Qualifier, Event, Partition, TargetID);
                 return;
             }
         }
@@ -660,29 +660,29 @@ namespace RentaLia
         /// The third argument is a byte, not an int. The delegate type must declare a byte in that
         /// position for the call to compile.
         /// </summary>
-        public void EventGetSirenFromTerminal(int a, int b, byte c)
+        public void EventGetSirenFromTerminal(int ClientID, int TerminalID, byte cntSiren)
         {
             if (this.m_EventGetSirenFromTerminalDelegate != null)
             {
-                this.m_EventGetSirenFromTerminalDelegate(a, b, c);
+                this.m_EventGetSirenFromTerminalDelegate(ClientID, TerminalID, cntSiren);
                 return;
             }
         }
 
-        public void EventSetSirenToTerminal(int a, int b)
+        public void EventSetSirenToTerminal(int ClientID, int TerminalID)
         {
             if (this.m_EventSetSirenToTerminalDelegate != null)
             {
-                this.m_EventSetSirenToTerminalDelegate(a, b);
+                this.m_EventSetSirenToTerminalDelegate(ClientID, TerminalID);
                 return;
             }
         }
 
-        public void EventGetTerminalTime(int a)
+        public void EventGetTerminalTime(int TerminalID)
         {
             if (this.m_EventGetTerminalTimeDelegate != null)
             {
-                this.m_EventGetTerminalTimeDelegate(a);
+                this.m_EventGetTerminalTimeDelegate(TerminalID);
                 return;
             }
         }
@@ -691,20 +691,20 @@ namespace RentaLia
         /// Three byte arguments sit between ints, followed by an object and a string. All are
         /// forwarded in order, and the object is passed by reference.
         /// </summary>
-        public void EventGetFpMinutiaeFromTerminal(int a, int b, byte c, byte d, byte e, int f, object g, string h)
+        public void EventGetFpMinutiaeFromTerminal(int ClientID, int TerminalID, byte minType, byte minCount, byte matching, int minSize, object binMin, string strMin)
         {
             if (this.m_EventGetFpMinutiaeFromTerminalDelegate != null)
             {
-                this.m_EventGetFpMinutiaeFromTerminalDelegate(a, b, c, d, e, f, g, h);
+                this.m_EventGetFpMinutiaeFromTerminalDelegate(ClientID, TerminalID, minType, minCount, matching, minSize, binMin, strMin);
                 return;
             }
         }
 
-        public void EventAntipassbackEx(int a, int b, int c, int d)
+        public void EventAntipassbackEx(int TerminalID, int UserID, int ReaderID, int WiegandID)
         {
             if (this.m_EventAntipassbackExDelegate != null)
             {
-                this.m_EventAntipassbackExDelegate(a, b, c, d);
+                this.m_EventAntipassbackExDelegate(TerminalID, UserID, ReaderID, WiegandID);
                 return;
             }
         }
@@ -712,29 +712,29 @@ namespace RentaLia
         /// <summary>
         /// Three strings are forwarded in order, and any of them may arrive null.
         /// </summary>
-        public void EventGetVoipInfoFromTerminal(int a, int b, string c, string d, string e)
+        public void EventGetVoipInfoFromTerminal(int ClientID, int TerminalID, string ProxyAddr, string LogonID, string LogonPwd)
         {
             if (this.m_EventGetVoipInfoFromTerminalDelegate != null)
             {
-                this.m_EventGetVoipInfoFromTerminalDelegate(a, b, c, d, e);
+                this.m_EventGetVoipInfoFromTerminalDelegate(ClientID, TerminalID, ProxyAddr, LogonID, LogonPwd);
                 return;
             }
         }
 
-        public void EventSetVoipInfoToTerminal(int a, int b)
+        public void EventSetVoipInfoToTerminal(int ClientID, int TerminalID)
         {
             if (this.m_EventSetVoipInfoToTerminalDelegate != null)
             {
-                this.m_EventSetVoipInfoToTerminalDelegate(a, b);
+                this.m_EventSetVoipInfoToTerminalDelegate(ClientID, TerminalID);
                 return;
             }
         }
 
-        public void EventSetPGMOutputToACU(int a, int b, int c, int d, int e)
+        public void EventSetPGMOutputToACU(int ClientID, int TerminalID, int OutputNo, int Time, int OnOff)
         {
             if (this.m_EventSetPGMOutputToACUDelegate != null)
             {
-                this.m_EventSetPGMOutputToACUDelegate(a, b, c, d, e);
+                this.m_EventSetPGMOutputToACUDelegate(ClientID, TerminalID, OutputNo, Time, OnOff);
                 return;
             }
         }
@@ -742,11 +742,11 @@ namespace RentaLia
         /// <summary>
         /// The object argument is forwarded as the same reference.
         /// </summary>
-        public void EventVerifyFace1to1(int a, int b, int c, int d, object e)
+        public void EventVerifyFace1to1(int TerminalID, int UserID, int AuthMode, int AntipassbackLevel, object FaceData)
         {
             if (this.m_EventVerifyFace1to1Delegate != null)
             {
-                this.m_EventVerifyFace1to1Delegate(a, b, c, d, e);
+                this.m_EventVerifyFace1to1Delegate(TerminalID, UserID, AuthMode, AntipassbackLevel, FaceData);
                 return;
             }
         }
@@ -754,11 +754,11 @@ namespace RentaLia
         /// <summary>
         /// This forwards the same argument shape as EventVerifyFace1to1 through a separate field.
         /// </summary>
-        public void EventVerifyFace1toN(int a, int b, int c, int d, object e)
+        public void EventVerifyFace1toN(int TerminalID, int AuthMode, int InputIDLength, int AntipassbackLevel, object FaceData)
         {
             if (this.m_EventVerifyFace1toNDelegate != null)
             {
-                this.m_EventVerifyFace1toNDelegate(a, b, c, d, e);
+                this.m_EventVerifyFace1toNDelegate(TerminalID, AuthMode, InputIDLength, AntipassbackLevel, FaceData);
                 return;
             }
         }
@@ -766,11 +766,11 @@ namespace RentaLia
         /// <summary>
         /// The object argument is forwarded by reference, without a copy.
         /// </summary>
-        public void EventRegistPhoto(int a, int b, int c, int d, object e)
+        public void EventRegistPhoto(int ClientID, int TerminalID, int CurrentIndex, int TotalNumber, object Photo)
         {
             if (this.m_EventRegistPhotoDelegate != null)
             {
-                this.m_EventRegistPhotoDelegate(a, b, c, d, e);
+                this.m_EventRegistPhotoDelegate(ClientID, TerminalID, CurrentIndex, TotalNumber, Photo);
                 return;
             }
         }
@@ -778,20 +778,20 @@ namespace RentaLia
         /// <summary>
         /// Seven ints and a trailing string are forwarded in order.
         /// </summary>
-        public void EventKeyBoxStatus(int a, int b, int c, int d, int e, int f, int g, string h)
+        public void EventKeyBoxStatus(int ClientID, int TerminalID, int Key, int MCNumber, int SlotNumber, int SlotStatus, int KeyStatus, string RFID)
         {
             if (this.m_EventKeyBoxStatusDelegate != null)
             {
-                this.m_EventKeyBoxStatusDelegate(a, b, c, d, e, f, g, h);
+                this.m_EventKeyBoxStatusDelegate(ClientID, TerminalID, Key, MCNumber, SlotNumber, SlotStatus, KeyStatus, RFID);
                 return;
             }
         }
 
-        public void EventKeyBoxSetKeyInfo(int a, int b, int c)
+        public void EventKeyBoxSetKeyInfo(int ClientID, int TerminalID, int Key)
         {
             if (this.m_EventKeyBoxSetKeyInfoDelegate != null)
             {
-                this.m_EventKeyBoxSetKeyInfoDelegate(a, b, c);
+                this.m_EventKeyBoxSetKeyInfoDelegate(ClientID, TerminalID, Key);
                 return;
             }
         }
@@ -800,29 +800,29 @@ namespace RentaLia
         /// Twelve arguments are forwarded in order, with strings at positions four, five, ten,
         /// eleven and twelve. A change to either signature must keep these positions aligned.
         /// </summary>
-        public void EventKeyBoxGetKeyInfo(int a, int b, int c, string d, string e, int f, int g, int h, int i, string j, string k, string l)
+        public void EventKeyBoxGetKeyInfo(int ClientID, int TerminalID, int Key, string RFID, string Name, int IsToxicKey, int IsImportKey, int MCNumber, int SlotNumber, string Timezone1, string Timezone2, string Timezone3)
         {
             if (this.m_EventKeyBoxGetKeyInfoDelegate != null)
             {
-                this.m_EventKeyBoxGetKeyInfoDelegate(a, b, c, d, e, f, g, h, i, j, k, l);
+                this.m_EventKeyBoxGetKeyInfoDelegate(ClientID, TerminalID, Key, RFID, Name, IsToxicKey, IsImportKey, MCNumber, SlotNumber, Timezone1, Timezone2, Timezone3);
                 return;
             }
         }
 
-        public void EventKeyBoxDelKeyInfo(int a, int b, int c)
+        public void EventKeyBoxDelKeyInfo(int ClientID, int TerminalID, int Key)
         {
             if (this.m_EventKeyBoxDelKeyInfoDelegate != null)
             {
-                this.m_EventKeyBoxDelKeyInfoDelegate(a, b, c);
+                this.m_EventKeyBoxDelKeyInfoDelegate(ClientID, TerminalID, Key);
                 return;
             }
         }
 
-        public void EventKeyBoxAlarm(int a, int b, int c, int d, int e)
+        public void EventKeyBoxAlarm(int ClientID, int TerminalID, int Key, int Class, int SubCloass)
         {
             if (this.m_EventKeyBoxAlarmDelegate != null)
             {
-                this.m_EventKeyBoxAlarmDelegate(a, b, c, d, e);
+                this.m_EventKeyBoxAlarmDelegate(ClientID, TerminalID, Key, Class, SubCloass);
                 return;
             }
         }
@@ -830,11 +830,11 @@ namespace RentaLia
         /// <summary>
         /// The trailing object argument is forwarded by reference.
         /// </summary>
-        public void EventWalkThroughData(int a, int b, int c, int d, int e, object f)
+        public void EventWalkThroughData(int ClientID, int TerminalID, int UserID, int DataType, int DataLength, object Data)
         {
             if (this.m_EventWalkThroughDataDelegate != null)
             {
-                this.m_EventWalkThroughDataDelegate(a, b, c, d, e, f);
+                this.m_EventWalkThroughDataDelegate(ClientID, TerminalID, UserID, DataType, DataLength, Data);
                 return;
             }
         }
@@ -842,20 +842,20 @@ namespace RentaLia
         /// <summary>
         /// The object argument is forwarded unchanged.
         /// </summary>
-        public void EventRegistIris(int a, int b, int c, int d, object e)
+        public void EventRegistIris(int ClientID, int TerminalID, int CurrentIndex, int TotalNumber, object RegData)
         {
             if (this.m_EventRegistIrisDelegate != null)
             {
-                this.m_EventRegistIrisDelegate(a, b, c, d, e);
+                this.m_EventRegistIrisDelegate(ClientID, TerminalID, CurrentIndex, TotalNumber, RegData);
                 return;
             }
         }
 
-        public void EventExitButtonPushed(int a, int b)
+        public void EventExitButtonPushed(int ClientID, int TerminalID)
         {
             if (this.m_EventExitButtonPushedDelegate != null)
             {
-                this.m_EventExitButtonPushedDelegate(a, b);
+                this.m_EventExitButtonPushedDelegate(ClientID, TerminalID);
                 return;
             }
         }
@@ -864,11 +864,11 @@ namespace RentaLia
         /// The two ints are forwarded in order. With no handler assigned, the notification is
         /// ignored.
         /// </summary>
-        public void EventRebootTerminal(int a, int b)
+        public void EventRebootTerminal(int ClientID, int TerminalID)
         {
             if (this.m_EventRebootTerminalDelegate != null)
             {
-                this.m_EventRebootTerminalDelegate(a, b);
+                this.m_EventRebootTerminalDelegate(ClientID, TerminalID);
                 return;
             }
         }

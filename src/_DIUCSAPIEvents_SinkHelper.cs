@@ -109,15 +109,15 @@ namespace RentaLia
         /// Invoke on an unset handler throws NullReferenceException inside a COM callback, and the
         /// error comes back to the event source instead of the event being skipped.
         /// </summary>
-        public void EventTerminalConnected(int TerminalID, string IPAddress)
+        public void EventTerminalConnected(int TerminalID, string TerminalIP)
         {
             // The field is read once here and again at the Invoke below. A handler removed between
             // the two reads changes which delegate the second read sees.
             if (m_EventTerminalConnectedDelegate != null)
             {
-                // Arguments are passed through without checks. IPAddress can arrive as null if the
+                // Arguments are passed through without checks. TerminalIP can arrive as null if the
                 // event source sends an empty BSTR, so handlers must allow for a null string.
-                m_EventTerminalConnectedDelegate.Invoke(TerminalID, IPAddress);
+                m_EventTerminalConnectedDelegate.Invoke(TerminalID, TerminalIP);
             }
         }
 
@@ -137,87 +137,87 @@ namespace RentaLia
             }
         }
 
-        public void EventGetAccessLog(int TerminalID, int Result)
+        public void EventGetAccessLog(int ClientID, int TerminalID)
         {
             if (m_EventGetAccessLogDelegate != null)
             {
-                m_EventGetAccessLogDelegate.Invoke(TerminalID, Result);
+                m_EventGetAccessLogDelegate.Invoke(ClientID, TerminalID);
             }
         }
 
         /// <summary>
-        /// Total and Seek are forwarded exactly as received. Any paging arithmetic based on them
-        /// belongs to the handler.
+        /// LogCount is forwarded exactly as received. Any paging arithmetic based on it belongs to
+        /// the handler.
         /// </summary>
-        public void EventGetAccessLogCount(int TerminalID, int Total, int Seek)
+        public void EventGetAccessLogCount(int ClientID, int TerminalID, int LogCount)
         {
             if (m_EventGetAccessLogCountDelegate != null)
             {
-                m_EventGetAccessLogCountDelegate.Invoke(TerminalID, Total, Seek);
+                m_EventGetAccessLogCountDelegate.Invoke(ClientID, TerminalID, LogCount);
             }
         }
 
-        public void EventAddUser(int TerminalID, int UserID, int Result)
+        public void EventAddUser(int ClientID, int TerminalID, int UserID)
         {
             if (m_EventAddUserDelegate != null)
             {
-                m_EventAddUserDelegate.Invoke(TerminalID, UserID, Result);
+                m_EventAddUserDelegate.Invoke(ClientID, TerminalID, UserID);
             }
         }
 
-        public void EventDeleteUser(int TerminalID, int UserID, int Result)
+        public void EventDeleteUser(int ClientID, int TerminalID, int UserID)
         {
             if (m_EventDeleteUserDelegate != null)
             {
-                m_EventDeleteUserDelegate.Invoke(TerminalID, UserID, Result);
+                m_EventDeleteUserDelegate.Invoke(ClientID, TerminalID, UserID);
             }
         }
 
-        public void EventGetUserCount(int TerminalID, int Result, int SuperAdminCount, int AdminCount)
+        public void EventGetUserCount(int ClientID, int TerminalID, int AdminCount, int UserCount)
         {
             if (m_EventGetUserCountDelegate != null)
             {
-                m_EventGetUserCountDelegate.Invoke(TerminalID, Result, SuperAdminCount, AdminCount);
+                m_EventGetUserCountDelegate.Invoke(ClientID, TerminalID, AdminCount, UserCount);
             }
         }
 
-        public void EventGetUserInfoList(int TerminalID, int Result)
+        public void EventGetUserInfoList(int ClientID, int TerminalID)
         {
             if (m_EventGetUserInfoListDelegate != null)
             {
-                m_EventGetUserInfoListDelegate.Invoke(TerminalID, Result);
+                m_EventGetUserInfoListDelegate.Invoke(ClientID, TerminalID);
             }
         }
 
-        public void EventGetUserData(int TerminalID, int Result)
+        public void EventGetUserData(int ClientID, int TerminalID)
         {
             if (m_EventGetUserDataDelegate != null)
             {
-                m_EventGetUserDataDelegate.Invoke(TerminalID, Result);
+                m_EventGetUserDataDelegate.Invoke(ClientID, TerminalID);
             }
         }
 
-        public void EventAuthTypeWithUserID(int TerminalID, int Type)
+        public void EventAuthTypeWithUserID(int TerminalID, int UserID)
         {
             if (m_EventAuthTypeWithUserIDDelegate != null)
             {
-                m_EventAuthTypeWithUserIDDelegate.Invoke(TerminalID, Type);
+                m_EventAuthTypeWithUserIDDelegate.Invoke(TerminalID, UserID);
             }
         }
 
-        public void EventVerifyCard(int TerminalID, int Result, int UserID, string UniqueID)
+        public void EventVerifyCard(int TerminalID, int AuthMode, int AntipassbackLevel, string TextRFID)
         {
             if (m_EventVerifyCardDelegate != null)
             {
-                m_EventVerifyCardDelegate.Invoke(TerminalID, Result, UserID, UniqueID);
+                m_EventVerifyCardDelegate.Invoke(TerminalID, AuthMode, AntipassbackLevel, TextRFID);
             }
         }
 
-        public void EventVerifyPassword(int TerminalID, int Result, int UserID, int OpMode, string UniqueID)
+        public void EventVerifyPassword(int TerminalID, int UserID, int AuthMode, int AntipassbackLevel, string Password)
         {
             if (m_EventVerifyPasswordDelegate != null)
             {
-                m_EventVerifyPasswordDelegate.Invoke(TerminalID, Result, UserID, OpMode, UniqueID);
+                m_EventVerifyPasswordDelegate.Invoke(TerminalID, UserID, AuthMode, AntipassbackLevel, Password);
             }
         }
 
@@ -226,95 +226,91 @@ namespace RentaLia
         /// what the event source puts in it, so handlers must check the type before casting. The
         /// same applies to every object parameter in this class.
         /// </summary>
-        public void EventVerifyFinger1to1(int TerminalID, int Result, int UserID, int OpMode, int Cancel, object FingerData)
+        public void EventVerifyFinger1to1(int TerminalID, int UserID, int AuthMode, int SecurityLevel, int AntipassbackLevel, object FingerData)
         {
             if (m_EventVerifyFinger1to1Delegate != null)
             {
-                m_EventVerifyFinger1to1Delegate.Invoke(TerminalID, Result, UserID, OpMode, Cancel, FingerData);
+                m_EventVerifyFinger1to1Delegate.Invoke(TerminalID, UserID, AuthMode, SecurityLevel, AntipassbackLevel, FingerData);
             }
         }
 
-        public void EventVerifyFinger1toN(int TerminalID, int Result, int UserID, int OpMode, int Cancel, object FingerData)
+        public void EventVerifyFinger1toN(int TerminalID, int AuthMode, int InputIDLength, int SecurityLevel, int AntipassbackLevel, object FingerData)
         {
             if (m_EventVerifyFinger1toNDelegate != null)
             {
-                m_EventVerifyFinger1toNDelegate.Invoke(TerminalID, Result, UserID, OpMode, Cancel, FingerData);
+                m_EventVerifyFinger1toNDelegate.Invoke(TerminalID, AuthMode, InputIDLength, SecurityLevel, AntipassbackLevel, FingerData);
             }
         }
 
-        public void EventFirmwareUpgrading(int TerminalID, int Result, int Total, int Pos)
+        public void EventFirmwareUpgrading(int ClientID, int TerminalID, int CurrentIndex, int TotalNumber)
         {
             if (m_EventFirmwareUpgradingDelegate != null)
             {
-                m_EventFirmwareUpgradingDelegate.Invoke(TerminalID, Result, Total, Pos);
+                m_EventFirmwareUpgradingDelegate.Invoke(ClientID, TerminalID, CurrentIndex, TotalNumber);
             }
         }
 
-        public void EventFirmwareUpgraded(int TerminalID, int Result)
+        public void EventFirmwareUpgraded(int ClientID, int TerminalID)
         {
             if (m_EventFirmwareUpgradedDelegate != null)
             {
-                m_EventFirmwareUpgradedDelegate.Invoke(TerminalID, Result);
+                m_EventFirmwareUpgradedDelegate.Invoke(ClientID, TerminalID);
             }
         }
 
-        public void EventFirmwareVersion(int TerminalID, int Result, string Version)
+        public void EventFirmwareVersion(int ClientID, int TerminalID, string Version)
         {
             if (m_EventFirmwareVersionDelegate != null)
             {
-                m_EventFirmwareVersionDelegate.Invoke(TerminalID, Result, Version);
+                m_EventFirmwareVersionDelegate.Invoke(ClientID, TerminalID, Version);
             }
         }
 
-        public void EventOpenDoor(int TerminalID, int Door)
+        public void EventOpenDoor(int ClientID, int TerminalID)
         {
             if (m_EventOpenDoorDelegate != null)
             {
-                m_EventOpenDoorDelegate.Invoke(TerminalID, Door);
+                m_EventOpenDoorDelegate.Invoke(ClientID, TerminalID);
             }
         }
 
-        /// <summary>
-        /// The parameter is named lock_ because lock is a C# keyword. Renaming it to lock would not
-        /// compile without an @ prefix.
-        /// </summary>
-        public void EventTerminalStatus(int TerminalID, int Usercounts, int WearTemper, int lock_, int Power)
+        public void EventTerminalStatus(int ClientID, int TerminalID, int TerminalStatus, int DoorStatus, int CoverStatus)
         {
             if (m_EventTerminalStatusDelegate != null)
             {
-                m_EventTerminalStatusDelegate.Invoke(TerminalID, Usercounts, WearTemper, lock_, Power);
+                m_EventTerminalStatusDelegate.Invoke(ClientID, TerminalID, TerminalStatus, DoorStatus, CoverStatus);
             }
         }
 
-        public void EventControlPeripheralDevice(int TerminalID, int ModuleID, int DeviceID, int Result)
+        public void EventControlPeripheralDevice(int Handle, int TerminalID, int PeripheralDeviceID, int ControlCommand)
         {
             if (m_EventControlPeripheralDeviceDelegate != null)
             {
-                m_EventControlPeripheralDeviceDelegate.Invoke(TerminalID, ModuleID, DeviceID, Result);
+                m_EventControlPeripheralDeviceDelegate.Invoke(Handle, TerminalID, PeripheralDeviceID, ControlCommand);
             }
         }
 
-        public void EventSetTAFunction(int TerminalID, int Result)
+        public void EventSetTAFunction(int ClientID, int TerminalID)
         {
             if (m_EventSetTAFunctionDelegate != null)
             {
-                m_EventSetTAFunctionDelegate.Invoke(TerminalID, Result);
+                m_EventSetTAFunctionDelegate.Invoke(ClientID, TerminalID);
             }
         }
 
-        public void EventSetTATime(int TerminalID, int Result)
+        public void EventSetTATime(int ClientID, int TerminalID)
         {
             if (m_EventSetTATimeDelegate != null)
             {
-                m_EventSetTATimeDelegate.Invoke(TerminalID, Result);
+                m_EventSetTATimeDelegate.Invoke(ClientID, TerminalID);
             }
         }
 
-        public void EventGetTAFunction(int TerminalID, int Result, int TAFunction)
+        public void EventGetTAFunction(int ClientID, int TerminalID, int TAMode)
         {
             if (m_EventGetTAFunctionDelegate != null)
             {
-                m_EventGetTAFunctionDelegate.Invoke(TerminalID, Result, TAFunction);
+                m_EventGetTAFunctionDelegate.Invoke(ClientID, TerminalID, TAMode);
             }
         }
 
@@ -326,11 +322,11 @@ namespace RentaLia
             }
         }
 
-        public void EventDeleteAllUser(int TerminalID, int Result)
+        public void EventDeleteAllUser(int ClientID, int TerminalID)
         {
             if (m_EventDeleteAllUserDelegate != null)
             {
-                m_EventDeleteAllUserDelegate.Invoke(TerminalID, Result);
+                m_EventDeleteAllUserDelegate.Invoke(ClientID, TerminalID);
             }
         }
 
@@ -342,19 +338,19 @@ namespace RentaLia
             }
         }
 
-        public void EventAntipassback(int TerminalID, int Result)
+        public void EventAntipassback(int TerminalID, int UserID)
         {
             if (m_EventAntipassbackDelegate != null)
             {
-                m_EventAntipassbackDelegate.Invoke(TerminalID, Result);
+                m_EventAntipassbackDelegate.Invoke(TerminalID, UserID);
             }
         }
 
-        public void EventSetAccessControlData(int TerminalID, int Result, int AccessGroup)
+        public void EventSetAccessControlData(int ClientID, int TerminalID, int DataType)
         {
             if (m_EventSetAccessControlDataDelegate != null)
             {
-                m_EventSetAccessControlDataDelegate.Invoke(TerminalID, Result, AccessGroup);
+                m_EventSetAccessControlDataDelegate.Invoke(ClientID, TerminalID, DataType);
             }
         }
 
@@ -366,67 +362,67 @@ namespace RentaLia
             }
         }
 
-        public void EventUserFileUpgrading(int TerminalID, int Result, int Total, int Pos)
+        public void EventUserFileUpgrading(int ClientID, int TerminalID, int CurrentIndex, int TotalNumber)
         {
             if (m_EventUserFileUpgradingDelegate != null)
             {
-                m_EventUserFileUpgradingDelegate.Invoke(TerminalID, Result, Total, Pos);
+                m_EventUserFileUpgradingDelegate.Invoke(ClientID, TerminalID, CurrentIndex, TotalNumber);
             }
         }
 
-        public void EventUserFileUpgraded(int TerminalID, int Result)
+        public void EventUserFileUpgraded(int ClientID, int TerminalID)
         {
             if (m_EventUserFileUpgradedDelegate != null)
             {
-                m_EventUserFileUpgradedDelegate.Invoke(TerminalID, Result);
+                m_EventUserFileUpgradedDelegate.Invoke(ClientID, TerminalID);
             }
         }
 
-        public void EventPrivateMessage(int TerminalID, int Result)
+        public void EventPrivateMessage(int TerminalID, int Reserved)
         {
             if (m_EventPrivateMessageDelegate != null)
             {
-                m_EventPrivateMessageDelegate.Invoke(TerminalID, Result);
+                m_EventPrivateMessageDelegate.Invoke(TerminalID, Reserved);
             }
         }
 
-        public void EventPublicMessage(int TerminalID, int Result)
+        public void EventPublicMessage(int ClientID, int TerminalID)
         {
             if (m_EventPublicMessageDelegate != null)
             {
-                m_EventPublicMessageDelegate.Invoke(TerminalID, Result);
+                m_EventPublicMessageDelegate.Invoke(ClientID, TerminalID);
             }
         }
 
-        public void EventSetSmartCardLayout(int TerminalID, int Result)
+        public void EventSetSmartCardLayout(int ClientID, int TerminalID)
         {
             if (m_EventSetSmartCardLayoutDelegate != null)
             {
-                m_EventSetSmartCardLayoutDelegate.Invoke(TerminalID, Result);
+                m_EventSetSmartCardLayoutDelegate.Invoke(ClientID, TerminalID);
             }
         }
 
-        public void EventSetWiegandFormat(int TerminalID, int Result)
+        public void EventSetWiegandFormat(int ClientID, int TerminalID)
         {
             if (m_EventSetWiegandFormatDelegate != null)
             {
-                m_EventSetWiegandFormatDelegate.Invoke(TerminalID, Result);
+                m_EventSetWiegandFormatDelegate.Invoke(ClientID, TerminalID);
             }
         }
 
-        public void EventGetTerminalOption(int TerminalID, int Result)
+        public void EventGetTerminalOption(int ClientID, int TerminalID)
         {
             if (m_EventGetTerminalOptionDelegate != null)
             {
-                m_EventGetTerminalOptionDelegate.Invoke(TerminalID, Result);
+                m_EventGetTerminalOptionDelegate.Invoke(ClientID, TerminalID);
             }
         }
 
-        public void EventSetTerminalOption(int TerminalID, int Result)
+        public void EventSetTerminalOption(int ClientID, int TerminalID)
         {
             if (m_EventSetTerminalOptionDelegate != null)
             {
-                m_EventSetTerminalOptionDelegate.Invoke(TerminalID, Result);
+                m_EventSetTerminalOptionDelegate.Invoke(ClientID, TerminalID);
             }
         }
 
@@ -435,115 +431,115 @@ namespace RentaLia
         /// to this signature, because the values are passed by position and several are ints that
         /// would compile even if swapped.
         /// </summary>
-        public void EventTerminalStatusEx(int TerminalID, int Result, int UserCounts, int Temperature, int Lock, int Power, int Door, int Relay1, int Relay2, int ChargeTempOut)
+        public void EventTerminalStatusEx(int ClientID, int TerminalID, int TerminalStatus, int DoorStatus, int CoverStatus, int LockStatus, int OpenStatus, int Reserved1, int Reserved2, int Reserved3)
         {
             if (m_EventTerminalStatusExDelegate != null)
             {
-                m_EventTerminalStatusExDelegate.Invoke(TerminalID, Result, UserCounts, Temperature, Lock, Power, Door, Relay1, Relay2, ChargeTempOut);
+                m_EventTerminalStatusExDelegate.Invoke(ClientID, TerminalID, TerminalStatus, DoorStatus, CoverStatus, LockStatus, OpenStatus, Reserved1, Reserved2, Reserved3);
             }
         }
 
-        public void EventEmergency(int TerminalID, int EmergencyMode, int EmergencyAllow, int EmergencyBlock, int EmergencyLink)
+        public void EventEmergency(int TerminalID, int SignalType, int SignalValue, int Reserved1, int Reserved2)
         {
             if (m_EventEmergencyDelegate != null)
             {
-                m_EventEmergencyDelegate.Invoke(TerminalID, EmergencyMode, EmergencyAllow, EmergencyBlock, EmergencyLink);
+                m_EventEmergencyDelegate.Invoke(TerminalID, SignalType, SignalValue, Reserved1, Reserved2);
             }
         }
 
-        public void EventSetEmergency(int TerminalID, int Result)
+        public void EventSetEmergency(int ClientID, int TerminalID)
         {
             if (m_EventSetEmergencyDelegate != null)
             {
-                m_EventSetEmergencyDelegate.Invoke(TerminalID, Result);
+                m_EventSetEmergencyDelegate.Invoke(ClientID, TerminalID);
             }
         }
 
-        public void EventTerminalControl(int TerminalID, int ControlType, int Product, int Result)
+        public void EventTerminalControl(int ClientID, int TerminalID, int LockStatus, int lockType)
         {
             if (m_EventTerminalControlDelegate != null)
             {
-                m_EventTerminalControlDelegate.Invoke(TerminalID, ControlType, Product, Result);
+                m_EventTerminalControlDelegate.Invoke(ClientID, TerminalID, LockStatus, lockType);
             }
         }
 
-        public void EventRegistFace(int TerminalID, int Result, int Index, int UserID, object FaceData)
+        public void EventRegistFace(int ClientID, int TerminalID, int CurrentIndex, int TotalNumber, object FaceInfo)
         {
             if (m_EventRegistFaceDelegate != null)
             {
-                m_EventRegistFaceDelegate.Invoke(TerminalID, Result, Index, UserID, FaceData);
+                m_EventRegistFaceDelegate.Invoke(ClientID, TerminalID, CurrentIndex, TotalNumber, FaceInfo);
             }
         }
 
         /// <summary>
-        /// LockStatusMask is passed as object, not as a typed array, because the interface declares
-        /// it as a VARIANT. DesKey is handed over as the string the event source supplied.
+        /// binStatus is passed as object, not as a typed array, because the interface declares it
+        /// as a VARIANT. strStatus is handed over as the string the event source supplied.
         /// </summary>
-        public void EventACUStatus(int TerminalID, int Result, int ACU, object LockStatusMask, string DesKey)
+        public void EventACUStatus(int ClientID, int TerminalID, int lenStatus, object binStatus, string strStatus)
         {
             if (m_EventACUStatusDelegate != null)
             {
-                m_EventACUStatusDelegate.Invoke(TerminalID, Result, ACU, LockStatusMask, DesKey);
+                m_EventACUStatusDelegate.Invoke(ClientID, TerminalID, lenStatus, binStatus, strStatus);
             }
         }
 
-        public void EventGetOptionFromACU(int TerminalID, int Result, int ACU, object Option, string DesKey)
+        public void EventGetOptionFromACU(int ClientID, int TerminalID, int lenOption, object binOption, string strOption)
         {
             if (m_EventGetOptionFromACUDelegate != null)
             {
-                m_EventGetOptionFromACUDelegate.Invoke(TerminalID, Result, ACU, Option, DesKey);
+                m_EventGetOptionFromACUDelegate.Invoke(ClientID, TerminalID, lenOption, binOption, strOption);
             }
         }
 
-        public void EventSetOptionToACU(int TerminalID, int Result)
+        public void EventSetOptionToACU(int ClientID, int TerminalID)
         {
             if (m_EventSetOptionToACUDelegate != null)
             {
-                m_EventSetOptionToACUDelegate.Invoke(TerminalID, Result);
+                m_EventSetOptionToACUDelegate.Invoke(ClientID, TerminalID);
             }
         }
 
-        public void EventGetLockScheduleFromACU(int TerminalID, int Result, int ACU)
+        public void EventGetLockScheduleFromACU(int ClientID, int TerminalID, int LockIndex)
         {
             if (m_EventGetLockScheduleFromACUDelegate != null)
             {
-                m_EventGetLockScheduleFromACUDelegate.Invoke(TerminalID, Result, ACU);
+                m_EventGetLockScheduleFromACUDelegate.Invoke(ClientID, TerminalID, LockIndex);
             }
         }
 
-        public void EventSetLockScheduleToACU(int TerminalID, int Result)
+        public void EventSetLockScheduleToACU(int ClientID, int TerminalID)
         {
             if (m_EventSetLockScheduleToACUDelegate != null)
             {
-                m_EventSetLockScheduleToACUDelegate.Invoke(TerminalID, Result);
+                m_EventSetLockScheduleToACUDelegate.Invoke(ClientID, TerminalID);
             }
         }
 
-        public void EventAlarmFromACU(int TerminalID, int ACU, int Serial, int Type, int Finger, int UserID)
+        public void EventAlarmFromACU(int TerminalID, int Account, int Qualifier, int Event, int Partition, int TargetID)
         {
             if (m_EventAlarmFromACUDelegate != null)
             {
-                m_EventAlarmFromACUDelegate.Invoke(TerminalID, ACU, Serial, Type, Finger, UserID);
+                m_EventAlarmFromACUDelegate.Invoke(TerminalID, Account, Qualifier, Event, Partition, TargetID);
             }
         }
 
         /// <summary>
-        /// SirenUse is declared as byte to match the interface. Widening it to int here would break
+        /// cntSiren is declared as byte to match the interface. Widening it to int here would break
         /// the match with _DIUCSAPIEvents.
         /// </summary>
-        public void EventGetSirenFromTerminal(int TerminalID, int Result, byte SirenUse)
+        public void EventGetSirenFromTerminal(int ClientID, int TerminalID, byte cntSiren)
         {
             if (m_EventGetSirenFromTerminalDelegate != null)
             {
-                m_EventGetSirenFromTerminalDelegate.Invoke(TerminalID, Result, SirenUse);
+                m_EventGetSirenFromTerminalDelegate.Invoke(ClientID, TerminalID, cntSiren);
             }
         }
 
-        public void EventSetSirenToTerminal(int TerminalID, int Result)
+        public void EventSetSirenToTerminal(int ClientID, int TerminalID)
         {
             if (m_EventSetSirenToTerminalDelegate != null)
             {
-                m_EventSetSirenToTerminalDelegate.Invoke(TerminalID, Result);
+                m_EventSetSirenToTerminalDelegate.Invoke(ClientID, TerminalID);
             }
         }
 
@@ -556,91 +552,91 @@ namespace RentaLia
         }
 
         /// <summary>
-        /// FingerIndex, MinutiaeSize and TemplateSize are byte values, so each ranges from 0 to
+        /// minType, minCount and matching are byte values, so each ranges from 0 to
         /// 255. Any size derived from them by a handler cannot go above that range without
         /// combining fields.
         /// </summary>
-        public void EventGetFpMinutiaeFromTerminal(int TerminalID, int Result, byte FingerIndex, byte MinutiaeSize, byte TemplateSize, int UserID, object FpMinutiae, string UniqueID)
+        public void EventGetFpMinutiaeFromTerminal(int ClientID, int TerminalID, byte minType, byte minCount, byte matching, int minSize, object binMin, string strMin)
         {
             if (m_EventGetFpMinutiaeFromTerminalDelegate != null)
             {
-                m_EventGetFpMinutiaeFromTerminalDelegate.Invoke(TerminalID, Result, FingerIndex, MinutiaeSize, TemplateSize, UserID, FpMinutiae, UniqueID);
+                m_EventGetFpMinutiaeFromTerminalDelegate.Invoke(ClientID, TerminalID, minType, minCount, matching, minSize, binMin, strMin);
             }
         }
 
-        public void EventAntipassbackEx(int TerminalID, int Result, int EAntipassbackUse, int EAntipassbackTime)
+        public void EventAntipassbackEx(int TerminalID, int UserID, int ReaderID, int WiegandID)
         {
             if (m_EventAntipassbackExDelegate != null)
             {
-                m_EventAntipassbackExDelegate.Invoke(TerminalID, Result, EAntipassbackUse, EAntipassbackTime);
+                m_EventAntipassbackExDelegate.Invoke(TerminalID, UserID, ReaderID, WiegandID);
             }
         }
 
-        public void EventGetVoipInfoFromTerminal(int TerminalID, int Result, string IPAddress, string NetMask, string GateWay)
+        public void EventGetVoipInfoFromTerminal(int ClientID, int TerminalID, string ProxyAddr, string LogonID, string LogonPwd)
         {
             if (m_EventGetVoipInfoFromTerminalDelegate != null)
             {
-                m_EventGetVoipInfoFromTerminalDelegate.Invoke(TerminalID, Result, IPAddress, NetMask, GateWay);
+                m_EventGetVoipInfoFromTerminalDelegate.Invoke(ClientID, TerminalID, ProxyAddr, LogonID, LogonPwd);
             }
         }
 
-        public void EventSetVoipInfoToTerminal(int TerminalID, int Result)
+        public void EventSetVoipInfoToTerminal(int ClientID, int TerminalID)
         {
             if (m_EventSetVoipInfoToTerminalDelegate != null)
             {
-                m_EventSetVoipInfoToTerminalDelegate.Invoke(TerminalID, Result);
+                m_EventSetVoipInfoToTerminalDelegate.Invoke(ClientID, TerminalID);
             }
         }
 
-        public void EventSetPGMOutputToACU(int TerminalID, int Result, int ACU, int Type, int TimeOn)
+        public void EventSetPGMOutputToACU(int ClientID, int TerminalID, int OutputNo, int Time, int OnOff)
         {
             if (m_EventSetPGMOutputToACUDelegate != null)
             {
-                m_EventSetPGMOutputToACUDelegate.Invoke(TerminalID, Result, ACU, Type, TimeOn);
+                m_EventSetPGMOutputToACUDelegate.Invoke(ClientID, TerminalID, OutputNo, Time, OnOff);
             }
         }
 
-        public void EventVerifyFace1to1(int TerminalID, int Result, int UserID, int OpMode, object FaceData)
+        public void EventVerifyFace1to1(int TerminalID, int UserID, int AuthMode, int AntipassbackLevel, object FaceData)
         {
             if (m_EventVerifyFace1to1Delegate != null)
             {
-                m_EventVerifyFace1to1Delegate.Invoke(TerminalID, Result, UserID, OpMode, FaceData);
+                m_EventVerifyFace1to1Delegate.Invoke(TerminalID, UserID, AuthMode, AntipassbackLevel, FaceData);
             }
         }
 
-        public void EventVerifyFace1toN(int TerminalID, int Result, int UserID, int OpMode, object FaceData)
+        public void EventVerifyFace1toN(int TerminalID, int AuthMode, int InputIDLength, int AntipassbackLevel, object FaceData)
         {
             if (m_EventVerifyFace1toNDelegate != null)
             {
-                m_EventVerifyFace1toNDelegate.Invoke(TerminalID, Result, UserID, OpMode, FaceData);
+                m_EventVerifyFace1toNDelegate.Invoke(TerminalID, AuthMode, InputIDLength, AntipassbackLevel, FaceData);
             }
         }
 
-        public void EventRegistPhoto(int TerminalID, int Result, int Index, int UserID, object PhotoData)
+        public void EventRegistPhoto(int ClientID, int TerminalID, int CurrentIndex, int TotalNumber, object Photo)
         {
             if (m_EventRegistPhotoDelegate != null)
             {
-                m_EventRegistPhotoDelegate.Invoke(TerminalID, Result, Index, UserID, PhotoData);
+                m_EventRegistPhotoDelegate.Invoke(ClientID, TerminalID, CurrentIndex, TotalNumber, Photo);
             }
         }
 
         /// <summary>
-        /// Voltage and sensor readings are forwarded as raw ints. Any unit conversion is left to
-        /// the handler.
+        /// Key, slot and status numbers are forwarded as raw ints. Any decoding is left to the
+        /// handler.
         /// </summary>
-        public void EventKeyBoxStatus(int TerminalID, int Index, int StatusMask, int VoltageRate, int LowVoltage, int TamperVoltage, int Sensor, string LockCardUniqueID)
+        public void EventKeyBoxStatus(int ClientID, int TerminalID, int Key, int MCNumber, int SlotNumber, int SlotStatus, int KeyStatus, string RFID)
         {
             if (m_EventKeyBoxStatusDelegate != null)
             {
-                m_EventKeyBoxStatusDelegate.Invoke(TerminalID, Index, StatusMask, VoltageRate, LowVoltage, TamperVoltage, Sensor, LockCardUniqueID);
+                m_EventKeyBoxStatusDelegate.Invoke(ClientID, TerminalID, Key, MCNumber, SlotNumber, SlotStatus, KeyStatus, RFID);
             }
         }
 
-        public void EventKeyBoxSetKeyInfo(int TerminalID, int Result, int Count)
+        public void EventKeyBoxSetKeyInfo(int ClientID, int TerminalID, int Key)
         {
             if (m_EventKeyBoxSetKeyInfoDelegate != null)
             {
-                m_EventKeyBoxSetKeyInfoDelegate.Invoke(TerminalID, Result, Count);
+                m_EventKeyBoxSetKeyInfoDelegate.Invoke(ClientID, TerminalID, Key);
             }
         }
 
@@ -648,67 +644,67 @@ namespace RentaLia
         /// The arguments are split across lines only for length. The order still has to match the
         /// interface declaration, because COM passes them by position.
         /// </summary>
-        public void EventKeyBoxGetKeyInfo(int TerminalID, int Result, int Index,
-            string RegDatetime,
-            string Image,
-            int DoorEvent,
-            int BoxSensor1,
-            int BoxSensor2,
-            int BoxStatusMask,
-            string BoxCredentialUniqueID1,
-            string BoxCredentialUniqueID2,
-            string NewCredentialUniqueID)
+        public void EventKeyBoxGetKeyInfo(int ClientID, int TerminalID, int Key,
+            string RFID,
+            string Name,
+            int IsToxicKey,
+            int IsImportKey,
+            int MCNumber,
+            int SlotNumber,
+            string Timezone1,
+            string Timezone2,
+            string Timezone3)
         {
             if (m_EventKeyBoxGetKeyInfoDelegate != null)
             {
                 // Twelve arguments are forwarded in declaration order. Reordering the string
                 // parameters would still compile, since they share a type, yet would deliver the
                 // wrong values to the handler.
-                m_EventKeyBoxGetKeyInfoDelegate.Invoke(TerminalID, Result, Index, RegDatetime, Image, DoorEvent, BoxSensor1, BoxSensor2, BoxStatusMask, BoxCredentialUniqueID1, BoxCredentialUniqueID2, NewCredentialUniqueID);
+                m_EventKeyBoxGetKeyInfoDelegate.Invoke(ClientID, TerminalID, Key, RFID, Name, IsToxicKey, IsImportKey, MCNumber, SlotNumber, Timezone1, Timezone2, Timezone3);
             }
         }
 
-        public void EventKeyBoxDelKeyInfo(int TerminalID, int Result, int Index)
+        public void EventKeyBoxDelKeyInfo(int ClientID, int TerminalID, int Key)
         {
             if (m_EventKeyBoxDelKeyInfoDelegate != null)
             {
-                m_EventKeyBoxDelKeyInfoDelegate.Invoke(TerminalID, Result, Index);
+                m_EventKeyBoxDelKeyInfoDelegate.Invoke(ClientID, TerminalID, Key);
             }
         }
 
-        public void EventKeyBoxAlarm(int TerminalID, int Index, int Type, int Door, int State)
+        public void EventKeyBoxAlarm(int ClientID, int TerminalID, int Key, int Class, int SubCloass)
         {
             if (m_EventKeyBoxAlarmDelegate != null)
             {
-                m_EventKeyBoxAlarmDelegate.Invoke(TerminalID, Index, Type, Door, State);
+                m_EventKeyBoxAlarmDelegate.Invoke(ClientID, TerminalID, Key, Class, SubCloass);
             }
         }
 
         /// <summary>
-        /// Length is forwarded together with WalkThroughData and is not checked against it. A
+        /// DataLength is forwarded together with Data and is not checked against it. A
         /// handler reading the data should not assume the two agree.
         /// </summary>
-        public void EventWalkThroughData(int TerminalID, int Result, int UserID, int OpMode, int Length, object WalkThroughData)
+        public void EventWalkThroughData(int ClientID, int TerminalID, int UserID, int DataType, int DataLength, object Data)
         {
             if (m_EventWalkThroughDataDelegate != null)
             {
-                m_EventWalkThroughDataDelegate.Invoke(TerminalID, Result, UserID, OpMode, Length, WalkThroughData);
+                m_EventWalkThroughDataDelegate.Invoke(ClientID, TerminalID, UserID, DataType, DataLength, Data);
             }
         }
 
-        public void EventRegistIris(int TerminalID, int Result, int Index, int UserID, object IrisData)
+        public void EventRegistIris(int ClientID, int TerminalID, int CurrentIndex, int TotalNumber, object RegData)
         {
             if (m_EventRegistIrisDelegate != null)
             {
-                m_EventRegistIrisDelegate.Invoke(TerminalID, Result, Index, UserID, IrisData);
+                m_EventRegistIrisDelegate.Invoke(ClientID, TerminalID, CurrentIndex, TotalNumber, RegData);
             }
         }
 
-        public void EventExitButtonPushed(int TerminalID, int ACU)
+        public void EventExitButtonPushed(int ClientID, int TerminalID)
         {
             if (m_EventExitButtonPushedDelegate != null)
             {
-                m_EventExitButtonPushedDelegate.Invoke(TerminalID, ACU);
+                m_EventExitButtonPushedDelegate.Invoke(ClientID, TerminalID);
             }
         }
 
@@ -716,11 +712,11 @@ namespace RentaLia
         /// This is the last method of the interface. A new event on _DIUCSAPIEvents needs a
         /// matching method here, a delegate field, and the same null test before Invoke.
         /// </summary>
-        public void EventRebootTerminal(int TerminalID, int Result)
+        public void EventRebootTerminal(int ClientID, int TerminalID)
         {
             if (m_EventRebootTerminalDelegate != null)
             {
-                m_EventRebootTerminalDelegate.Invoke(TerminalID, Result);
+                m_EventRebootTerminalDelegate.Invoke(ClientID, TerminalID);
             }
         }
     }
