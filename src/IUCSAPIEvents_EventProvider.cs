@@ -117,20 +117,20 @@ namespace RentaLia
 
 				// Each add makes its own sink, even for a handler that is already subscribed.
 				// Adding one handler twice gives two advised sinks and needs two removes.
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
 				// Advise runs before the list insert, so if it throws nothing is stored and the
 				// list is unchanged. The cookie it returns is the only key Unadvise accepts, so it
 				// is kept on the sink.
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
 				// Only this delegate field is set on the sink. The remove methods rely on every
 				// other field staying null to skip sinks that belong to other events.
-				tmp.m_EventTerminalConnectedDelegate = EventTerminalConnectedDelegate;
+				sinkHelper.m_EventTerminalConnectedDelegate = EventTerminalConnectedDelegate;
 
 				// Removal finds a sink through this list by handler, then reads its cookie.
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -202,14 +202,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventTerminalDisconnectedDelegate = EventTerminalDisconnectedDelegate;
+				sinkHelper.m_EventTerminalDisconnectedDelegate = EventTerminalDisconnectedDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -255,14 +255,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventRealTimeAccessLogDelegate = EventRealTimeAccessLogDelegate;
+				sinkHelper.m_EventRealTimeAccessLogDelegate = EventRealTimeAccessLogDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -308,14 +308,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventGetAccessLogDelegate = EventGetAccessLogDelegate;
+				sinkHelper.m_EventGetAccessLogDelegate = EventGetAccessLogDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -360,14 +360,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventGetAccessLogCountDelegate = EventGetAccessLogCountDelegate;
+				sinkHelper.m_EventGetAccessLogCountDelegate = EventGetAccessLogCountDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -413,14 +413,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventAddUserDelegate = EventAddUserDelegate;
+				sinkHelper.m_EventAddUserDelegate = EventAddUserDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -465,14 +465,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventDeleteUserDelegate = EventDeleteUserDelegate;
+				sinkHelper.m_EventDeleteUserDelegate = EventDeleteUserDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -517,14 +517,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventGetUserCountDelegate = EventGetUserCountDelegate;
+				sinkHelper.m_EventGetUserCountDelegate = EventGetUserCountDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -569,14 +569,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventGetUserInfoListDelegate = EventGetUserInfoListDelegate;
+				sinkHelper.m_EventGetUserInfoListDelegate = EventGetUserInfoListDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -621,14 +621,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventGetUserDataDelegate = EventGetUserDataDelegate;
+				sinkHelper.m_EventGetUserDataDelegate = EventGetUserDataDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -672,14 +672,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventAuthTypeWithUserIDDelegate = EventAuthTypeWithUserIDDelegate;
+				sinkHelper.m_EventAuthTypeWithUserIDDelegate = EventAuthTypeWithUserIDDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -723,14 +723,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventVerifyCardDelegate = EventVerifyCardDelegate;
+				sinkHelper.m_EventVerifyCardDelegate = EventVerifyCardDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -774,14 +774,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventVerifyPasswordDelegate = EventVerifyPasswordDelegate;
+				sinkHelper.m_EventVerifyPasswordDelegate = EventVerifyPasswordDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -825,14 +825,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventVerifyFinger1to1Delegate = EventVerifyFinger1to1Delegate;
+				sinkHelper.m_EventVerifyFinger1to1Delegate = EventVerifyFinger1to1Delegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -876,14 +876,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventVerifyFinger1toNDelegate = EventVerifyFinger1toNDelegate;
+				sinkHelper.m_EventVerifyFinger1toNDelegate = EventVerifyFinger1toNDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -927,14 +927,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventFirmwareUpgradingDelegate = EventFirmwareUpgradingDelegate;
+				sinkHelper.m_EventFirmwareUpgradingDelegate = EventFirmwareUpgradingDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -978,14 +978,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventFirmwareUpgradedDelegate = EventFirmwareUpgradedDelegate;
+				sinkHelper.m_EventFirmwareUpgradedDelegate = EventFirmwareUpgradedDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -1030,14 +1030,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventFirmwareVersionDelegate = EventFirmwareVersionDelegate;
+				sinkHelper.m_EventFirmwareVersionDelegate = EventFirmwareVersionDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -1081,14 +1081,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventOpenDoorDelegate = EventOpenDoorDelegate;
+				sinkHelper.m_EventOpenDoorDelegate = EventOpenDoorDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -1132,14 +1132,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventTerminalStatusDelegate = EventTerminalStatusDelegate;
+				sinkHelper.m_EventTerminalStatusDelegate = EventTerminalStatusDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -1184,14 +1184,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventControlPeripheralDeviceDelegate = EventControlPeripheralDeviceDelegate;
+				sinkHelper.m_EventControlPeripheralDeviceDelegate = EventControlPeripheralDeviceDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -1235,14 +1235,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventSetTAFunctionDelegate = EventSetTAFunctionDelegate;
+				sinkHelper.m_EventSetTAFunctionDelegate = EventSetTAFunctionDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -1286,14 +1286,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventSetTATimeDelegate = EventSetTATimeDelegate;
+				sinkHelper.m_EventSetTATimeDelegate = EventSetTATimeDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -1337,14 +1337,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventGetTAFunctionDelegate = EventGetTAFunctionDelegate;
+				sinkHelper.m_EventGetTAFunctionDelegate = EventGetTAFunctionDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -1389,14 +1389,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventAuthTypeWithUniqueIDDelegate = EventAuthTypeWithUniqueIDDelegate;
+				sinkHelper.m_EventAuthTypeWithUniqueIDDelegate = EventAuthTypeWithUniqueIDDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -1440,14 +1440,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventDeleteAllUserDelegate = EventDeleteAllUserDelegate;
+				sinkHelper.m_EventDeleteAllUserDelegate = EventDeleteAllUserDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -1492,14 +1492,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventPictureLogDelegate = EventPictureLogDelegate;
+				sinkHelper.m_EventPictureLogDelegate = EventPictureLogDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -1543,14 +1543,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventAntipassbackDelegate = EventAntipassbackDelegate;
+				sinkHelper.m_EventAntipassbackDelegate = EventAntipassbackDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -1594,14 +1594,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventSetAccessControlDataDelegate = EventSetAccessControlDataDelegate;
+				sinkHelper.m_EventSetAccessControlDataDelegate = EventSetAccessControlDataDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -1645,14 +1645,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventFingerImageDataDelegate = EventFingerImageDataDelegate;
+				sinkHelper.m_EventFingerImageDataDelegate = EventFingerImageDataDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -1696,14 +1696,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventUserFileUpgradingDelegate = EventUserFileUpgradingDelegate;
+				sinkHelper.m_EventUserFileUpgradingDelegate = EventUserFileUpgradingDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -1747,14 +1747,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventUserFileUpgradedDelegate = EventUserFileUpgradedDelegate;
+				sinkHelper.m_EventUserFileUpgradedDelegate = EventUserFileUpgradedDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -1799,14 +1799,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventPrivateMessageDelegate = EventPrivateMessageDelegate;
+				sinkHelper.m_EventPrivateMessageDelegate = EventPrivateMessageDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -1850,14 +1850,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventPublicMessageDelegate = EventPublicMessageDelegate;
+				sinkHelper.m_EventPublicMessageDelegate = EventPublicMessageDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -1902,14 +1902,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventSetSmartCardLayoutDelegate = EventSetSmartCardLayoutDelegate;
+				sinkHelper.m_EventSetSmartCardLayoutDelegate = EventSetSmartCardLayoutDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -1953,14 +1953,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventSetWiegandFormatDelegate = EventSetWiegandFormatDelegate;
+				sinkHelper.m_EventSetWiegandFormatDelegate = EventSetWiegandFormatDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -2004,14 +2004,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventGetTerminalOptionDelegate = EventGetTerminalOptionDelegate;
+				sinkHelper.m_EventGetTerminalOptionDelegate = EventGetTerminalOptionDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -2055,14 +2055,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventSetTerminalOptionDelegate = EventSetTerminalOptionDelegate;
+				sinkHelper.m_EventSetTerminalOptionDelegate = EventSetTerminalOptionDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -2107,14 +2107,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventTerminalStatusExDelegate = EventTerminalStatusExDelegate;
+				sinkHelper.m_EventTerminalStatusExDelegate = EventTerminalStatusExDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -2158,14 +2158,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventEmergencyDelegate = EventEmergencyDelegate;
+				sinkHelper.m_EventEmergencyDelegate = EventEmergencyDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -2209,14 +2209,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventSetEmergencyDelegate = EventSetEmergencyDelegate;
+				sinkHelper.m_EventSetEmergencyDelegate = EventSetEmergencyDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -2261,14 +2261,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventTerminalControlDelegate = EventTerminalControlDelegate;
+				sinkHelper.m_EventTerminalControlDelegate = EventTerminalControlDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -2312,14 +2312,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventRegistFaceDelegate = EventRegistFaceDelegate;
+				sinkHelper.m_EventRegistFaceDelegate = EventRegistFaceDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -2363,14 +2363,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventACUStatusDelegate = EventACUStatusDelegate;
+				sinkHelper.m_EventACUStatusDelegate = EventACUStatusDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -2414,14 +2414,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventGetOptionFromACUDelegate = EventGetOptionFromACUDelegate;
+				sinkHelper.m_EventGetOptionFromACUDelegate = EventGetOptionFromACUDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -2465,14 +2465,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventSetOptionToACUDelegate = EventSetOptionToACUDelegate;
+				sinkHelper.m_EventSetOptionToACUDelegate = EventSetOptionToACUDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -2516,14 +2516,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventGetLockScheduleFromACUDelegate = EventGetLockScheduleFromACUDelegate;
+				sinkHelper.m_EventGetLockScheduleFromACUDelegate = EventGetLockScheduleFromACUDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -2567,14 +2567,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventSetLockScheduleToACUDelegate = EventSetLockScheduleToACUDelegate;
+				sinkHelper.m_EventSetLockScheduleToACUDelegate = EventSetLockScheduleToACUDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -2618,14 +2618,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventAlarmFromACUDelegate = EventAlarmFromACUDelegate;
+				sinkHelper.m_EventAlarmFromACUDelegate = EventAlarmFromACUDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -2669,14 +2669,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventGetSirenFromTerminalDelegate = EventGetSirenFromTerminalDelegate;
+				sinkHelper.m_EventGetSirenFromTerminalDelegate = EventGetSirenFromTerminalDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -2720,14 +2720,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventSetSirenToTerminalDelegate = EventSetSirenToTerminalDelegate;
+				sinkHelper.m_EventSetSirenToTerminalDelegate = EventSetSirenToTerminalDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -2771,14 +2771,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventGetTerminalTimeDelegate = EventGetTerminalTimeDelegate;
+				sinkHelper.m_EventGetTerminalTimeDelegate = EventGetTerminalTimeDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -2822,14 +2822,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventGetFpMinutiaeFromTerminalDelegate = EventGetFpMinutiaeFromTerminalDelegate;
+				sinkHelper.m_EventGetFpMinutiaeFromTerminalDelegate = EventGetFpMinutiaeFromTerminalDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -2874,14 +2874,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventAntipassbackExDelegate = EventAntipassbackExDelegate;
+				sinkHelper.m_EventAntipassbackExDelegate = EventAntipassbackExDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -2925,14 +2925,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventGetVoipInfoFromTerminalDelegate = EventGetVoipInfoFromTerminalDelegate;
+				sinkHelper.m_EventGetVoipInfoFromTerminalDelegate = EventGetVoipInfoFromTerminalDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -2976,14 +2976,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventSetVoipInfoToTerminalDelegate = EventSetVoipInfoToTerminalDelegate;
+				sinkHelper.m_EventSetVoipInfoToTerminalDelegate = EventSetVoipInfoToTerminalDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -3027,14 +3027,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventSetPGMOutputToACUDelegate = EventSetPGMOutputToACUDelegate;
+				sinkHelper.m_EventSetPGMOutputToACUDelegate = EventSetPGMOutputToACUDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -3078,14 +3078,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventVerifyFace1to1Delegate = EventVerifyFace1to1Delegate;
+				sinkHelper.m_EventVerifyFace1to1Delegate = EventVerifyFace1to1Delegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -3129,14 +3129,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventVerifyFace1toNDelegate = EventVerifyFace1toNDelegate;
+				sinkHelper.m_EventVerifyFace1toNDelegate = EventVerifyFace1toNDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -3180,14 +3180,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventRegistPhotoDelegate = EventRegistPhotoDelegate;
+				sinkHelper.m_EventRegistPhotoDelegate = EventRegistPhotoDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -3231,14 +3231,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventKeyBoxStatusDelegate = EventKeyBoxStatusDelegate;
+				sinkHelper.m_EventKeyBoxStatusDelegate = EventKeyBoxStatusDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -3283,14 +3283,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventKeyBoxSetKeyInfoDelegate = EventKeyBoxSetKeyInfoDelegate;
+				sinkHelper.m_EventKeyBoxSetKeyInfoDelegate = EventKeyBoxSetKeyInfoDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -3334,14 +3334,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventKeyBoxGetKeyInfoDelegate = EventKeyBoxGetKeyInfoDelegate;
+				sinkHelper.m_EventKeyBoxGetKeyInfoDelegate = EventKeyBoxGetKeyInfoDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -3385,14 +3385,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventKeyBoxDelKeyInfoDelegate = EventKeyBoxDelKeyInfoDelegate;
+				sinkHelper.m_EventKeyBoxDelKeyInfoDelegate = EventKeyBoxDelKeyInfoDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -3436,14 +3436,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventKeyBoxAlarmDelegate = EventKeyBoxAlarmDelegate;
+				sinkHelper.m_EventKeyBoxAlarmDelegate = EventKeyBoxAlarmDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -3487,14 +3487,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventWalkThroughDataDelegate = EventWalkThroughDataDelegate;
+				sinkHelper.m_EventWalkThroughDataDelegate = EventWalkThroughDataDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -3538,14 +3538,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventRegistIrisDelegate = EventRegistIrisDelegate;
+				sinkHelper.m_EventRegistIrisDelegate = EventRegistIrisDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -3589,14 +3589,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventExitButtonPushedDelegate = EventExitButtonPushedDelegate;
+				sinkHelper.m_EventExitButtonPushedDelegate = EventExitButtonPushedDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -3640,14 +3640,14 @@ namespace RentaLia
 			{
 				CheckConnectionPoint();
 
-				IUCSAPIEvents_SinkHelper tmp = new IUCSAPIEvents_SinkHelper();
+				IUCSAPIEvents_SinkHelper sinkHelper = new IUCSAPIEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 
-				tmp.m_EventRebootTerminalDelegate = EventRebootTerminalDelegate;
+				sinkHelper.m_EventRebootTerminalDelegate = EventRebootTerminalDelegate;
 
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
